@@ -1,0 +1,105 @@
+using System.Collections;
+using UnityEngine;
+using TMPro;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// Proximity dialog: entering the trigger arms it, E shows the panel and types the current message
+/// one character at a time.
+/// </summary>
+public class KristiSay : MonoBehaviour
+{
+    public GameObject panel;
+    public TMP_Text dialog;
+    public TMP_Text setName;
+    public string[] message;
+    public int kol;
+    public bool start;
+    public string text;
+    string name;
+    public GameObject bl;
+    private bool qq;
+    void Start()
+    {
+        // Start overwrites the first Inspector entry, so message needs at least one element.
+        message[0] = "Ну и странный же у них вкус...";
+        panel.SetActive(false);
+    }
+
+    /// <summary>
+    /// Any collider arms the dialog; there is no tag check.
+    /// </summary>
+    public void OnTriggerEnter(Collider collision)
+    {
+        name = "Алиса";
+        setName.text = name;
+        text = message[0];
+        start = true;
+        qq = true;
+    }
+
+     
+
+    /// <summary>
+    /// Leaving resets to the first message, so the next visit starts over.
+    /// </summary>
+    public void OnTriggerExit(Collider collision)
+    {
+        panel.SetActive(false);
+        start = false;
+        kol = 0;
+        dialog.text = "";
+        qq = false;
+    }
+
+    void Update()
+    {
+        if (Input.GetKeyDown(KeyCode.E)&&qq)
+        {
+            qq = false;
+            panel.SetActive(true);
+            StartCoroutine(TextCoroutine());
+           
+        }
+        if (Input.GetKeyDown(KeyCode.Return)&& qq)
+        {
+            if(kol<message.Length-1){
+                dialog.text = "";
+
+            }
+            if (kol == message.Length-1)
+            {
+                panel.SetActive(false); 
+            }
+            if (kol < message.Length)
+            {
+                kol++;
+                text = message[kol];
+                StartCoroutine(TextCoroutine());
+            }
+            
+        }
+    }
+
+    IEnumerator TextCoroutine()
+    {
+
+        // One character every 0.07 s, e.g. 30 characters take about 2.1 s; scaled time, so a pause
+        // halts typing.
+        foreach (char c in text)
+        {
+            dialog.text += c;
+            yield return new WaitForSeconds(0.07f);
+        }
+    }
+
+    private void OnGUI()
+    {
+        if (qq)
+        {
+            GUI.TextField(new Rect(10, 10, 205, 20), "Нажмите E для взаимодействия");
+        }
+    }
+
+
+}

@@ -1,0 +1,22 @@
+using UnityEngine;
+
+/// <summary>
+/// Same as doors but drives the open1 and close1 parameters.
+/// </summary>
+public class doors1 : MonoBehaviour
+{
+    public ItemType1 type;
+    bool fl = false;
+    public void Interaction1(){
+        if(type == ItemType1.OpenDoors){
+            // open1 and close1 are always set to opposite values.
+            fl = !fl;
+            GetComponentInParent<Animator>().SetBool("open1",fl);
+            GetComponentInParent<Animator>().SetBool("close1",!fl);
+        }
+        if(type == ItemType1.Test){
+            Destroy(this.gameObject);
+        }
+        
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// This state behaviour has no logic, so attaching it to an animator state changes nothing.
+/// </summary>
+public class fdsfdsf : StateMachineBehaviour
+{
+}

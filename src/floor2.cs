@@ -1,0 +1,104 @@
+using TMPro;
+using UnityEngine;
+
+/// <summary>
+/// Console panel toggle for room2's console.
+/// </summary>
+public class floor2 : MonoBehaviour
+{
+    public GameObject Panel;
+    public GameObject playerName;
+
+    string name;
+
+    public TMP_InputField inputF;
+
+    public AudioClip clip;
+    public AudioSource q;
+    bool sound = true;
+    public bool getpause;
+    bool fl;
+    public bool a;
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+        name = playerName.GetComponent<room2>().Name;
+        if (Input.GetKeyDown(KeyCode.E) && fl==true)
+        {
+            a = true;
+        }
+        else if(Input.GetKey(KeyCode.Escape) && fl==true)
+        {
+            Panel.SetActive(false);
+            a = false;
+            sound = true;
+            getpause = false;
+        }
+        if (fl==true && a==true && Panel!=null)
+        {
+            getpause = true;
+            Panel.SetActive(true);
+            PlaySound();
+            inputF.ActivateInputField();
+            if (Input.GetKeyDown(KeyCode.Return))
+            {
+                inputF.ActivateInputField();
+            }
+        }
+        else if(fl == true && a == false && Panel != null)
+        {
+            // Unlike the other panels, closing also re-arms the open sound here.
+            getpause = false;
+            Panel.SetActive(false);
+            sound = true;
+        }
+        else if(fl == false)
+        {
+            getpause = false;
+            Panel.SetActive(false);
+            sound = true;
+        }
+    }
+
+    /// <summary>
+    /// Set on every stay event; cleared by OnTriggerExit.
+    /// </summary>
+    public void OnTriggerStay(Collider collision)
+    {
+            fl = true;
+            
+    }
+
+    void PlaySound()
+    {
+        if (sound == true)
+        {
+            q.clip = clip;
+            q.Play();
+        }
+        sound = false;
+    }
+
+    public void OnTriggerExit(Collider collision)
+    {
+        fl = false;
+    }
+
+    private void OnGUI()
+    {
+        if (fl == true && a == false) {
+            GUI.TextField(new Rect(10f, 10f, 250f, 20f), "Нажмите Е для использования консоли");
+        }
+        else if (fl == true && a == true)
+        {
+            GUI.TextField(new Rect(10f, 10f, 230f, 20f), "Нажмите Esc для закрытия консоли");
+        }
+    }
+}

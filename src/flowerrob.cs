@@ -1,0 +1,90 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using TMPro;
+
+
+/// <summary>
+/// Shows one line with E inside the trigger; Return or leaving hides it.
+/// </summary>
+public class flowerrob : MonoBehaviour
+{   
+    
+    public GameObject panel;
+    public TMP_Text dialog;
+    public string[] message;
+    bool sound = true;
+    public int kol;
+    public bool start;
+    public string text;
+    bool qq;
+    public AudioClip clip;//дает доступ к аудиофайлу (в данном случае звуки нажатия на "е")
+    public AudioSource q;//играет файлы
+    // Start is called before the first frame update
+    void Start()
+    {
+        // Needs at least one slot in message from the inspector.
+        message[0] = "Какие же у меня классные цветочки, блин!";
+        panel.SetActive(false);
+    }
+
+public void OnTriggerEnter(Collider collision)
+{
+    text = message[0];
+    start = true;
+    qq = true;
+}
+/// <summary>
+/// Leaving resets the text and hides the prompt.
+/// </summary>
+public void OnTriggerExit(Collider collision)
+{
+    panel.SetActive(false);
+    start = false;
+    kol = 0;
+    dialog.text = "";
+    qq = false;
+}
+private void OnGUI()
+    {
+        if(qq)
+        {
+            string message = "Нажмите E для взаимодействия";
+            GUI.TextField(new Rect(10, 10, 205, 20), message);
+        }
+    }
+    // Update is called once per frame
+    void Update()
+    {
+        // Each E press starts another typing coroutine on top of any still running.
+        if(Input.GetKeyDown(KeyCode.E) && qq)
+            {
+                 sound = true;
+                 if (sound)
+                    {
+                        q.clip = clip;
+                        q.Play();
+                        sound = false;
+                    }
+                 qq = true;
+                panel.SetActive(true);
+                StartCoroutine(TextCoroutine());
+
+            }
+        // Return clears and hides, but a running coroutine keeps appending characters.
+        if(Input.GetKeyDown(KeyCode.Return) && qq)
+            {
+                dialog.text = "";
+                panel.SetActive(false);
+            }
+    }
+    IEnumerator TextCoroutine()
+    {
+        string mas = text;
+        foreach (char sym in mas)
+        {
+            dialog.text += sym;
+            yield return new WaitForSeconds(0.07f);
+        }
+    }
+}

@@ -1,0 +1,105 @@
+using TMPro;
+using UnityEngine;
+
+/// <summary>
+/// Opens the level 1 console panel on E while the player stands in the trigger and closes it on
+/// Esc; getpause reports whether the panel is open.
+/// </summary>
+public class lvl1floor : MonoBehaviour
+{
+    public GameObject Panel;
+    public GameObject playerName;
+
+    string name;
+
+    public TMP_InputField inputF;
+    public AudioClip clip;
+    public AudioSource q;
+    bool sound = true;
+    public bool getpause;
+    bool fl;
+    public bool a;
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+        name = playerName.GetComponent<lvl1console>().Name;
+        // a latches the panel open until Esc or leaving the trigger; E only sets it.
+        if (Input.GetKeyDown(KeyCode.E) && fl==true)
+        {
+            a = true;
+        }
+        else if(Input.GetKey(KeyCode.Escape) && fl==true)
+        {
+            Panel.SetActive(false);
+            a = false;
+            getpause = false;
+            // Re-arms the open sound so the next opening plays it again.
+            sound = true;
+        }
+        if (fl==true && a==true && Panel!=null)
+        {           
+            // Called every frame while open, but plays only once because PlaySound clears sound.
+            PlaySound();
+            Panel.SetActive(true);
+            getpause = true;
+            // Re-focused each frame so typed keys keep going into the field.
+            inputF.ActivateInputField();
+            if (Input.GetKeyDown(KeyCode.Return))
+            {
+                inputF.ActivateInputField();
+            }
+        }
+        else if(fl == true && a == false && Panel != null)
+        {
+            Panel.SetActive(false);
+            getpause = false;
+        }
+        else if(fl == false)
+        {
+            Panel.SetActive(false);
+            getpause = false;
+        }
+    }
+
+    void PlaySound()
+    {
+        if (sound == true)
+        {
+            q.clip = clip;
+            q.Play();
+        }
+        sound = false;
+    }
+
+    /// <summary>
+    /// fl stays true only through stay events; OnTriggerExit clears it.
+    /// </summary>
+    public void OnTriggerStay(Collider collision)
+    {
+        fl = true;
+            
+    }
+
+    public void OnTriggerExit(Collider collision)
+    {
+        fl = false;
+    }
+
+    private void OnGUI()
+    {
+        if (fl == true && a == false) {
+            GUI.TextField(new Rect(10f, 10f, 250f, 20f), "Нажмите Е для использования консоли");
+        }
+        else if (fl == true && a == true)
+        {
+            GUI.TextField(new Rect(10f, 10f, 230f, 20f), "Нажмите Esc для закрытия консоли");
+        }
+    }
+}

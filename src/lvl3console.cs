@@ -1,0 +1,103 @@
+using TMPro;
+using UnityEngine;
+using System.Diagnostics;
+using System.Threading;
+
+/// <summary>
+/// Level 3 console: sends the answer to rab.py in python5 and compares 2.txt with res.txt.
+/// </summary>
+public class lvl3console : MonoBehaviour
+{
+    public TMP_InputField inputF;
+    
+    public string RealName = "";
+    public string Name;
+
+    public GameObject Panel;
+    public GameObject Image;
+    public bool open;
+    public bool nl = true;
+    
+    public bool value;
+    public bool qq;
+    public bool result;
+
+    public Animator anime1;
+    public Animator anime2;
+
+    private bool sound = true;
+    public bool fl;
+    public string text1;
+    public string text2;
+
+    public AudioClip clip;
+    public AudioClip clip1;
+    public AudioSource q;
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        Name = inputF.textComponent.text;
+        if (nl && value == true)
+        {
+            qq = true;
+            nl = false;
+            anime1.SetBool("open", true);
+            anime2.SetBool("open", true);
+        }
+    }
+
+    public void ApplyName()
+    {
+        Panel.SetActive(false);
+        fl = true;
+
+        // res.txt is the expected output and is read before the script runs.
+        System.IO.StreamReader streamReader = new System.IO.StreamReader("python5/res.txt");
+        text1 = streamReader.ReadToEnd();
+        // Closed before the script starts so it reads the complete answer.
+        System.IO.StreamWriter streamWriter = new System.IO.StreamWriter("python5/1.txt");
+        streamWriter.WriteLine(Name);
+        streamWriter.Close();
+
+        string path = new System.IO.FileInfo("python5").FullName; //Путь к папке
+        ProcessStartInfo start = new ProcessStartInfo(); //Запуск ехешника
+        // Backslash path; needs .py files associated with an interpreter on Windows.
+        string pycode = path + "\\rab.py";
+        string way = (path); //Какую папку использовать как основную
+        start.WorkingDirectory = way; //Перемещаем это в ехешник
+        start.FileName = pycode; //Перемещаем это в ехешник
+        Process.Start(start); //Запуск
+        // Fixed 300 ms wait; slower runs leave the previous 2.txt to be compared.
+        Thread.Sleep(300);
+        
+        System.IO.StreamReader streamReader1 = new System.IO.StreamReader("python5/2.txt");
+        text2 = streamReader1.ReadToEnd();
+        sound = true;
+        
+        // Exact match or containment both pass; an empty res.txt passes everything.
+        if((text2==text1 || text2.Contains(text1)))
+        {
+            value = true;
+            if (sound == true)
+            {
+                q.clip = clip;
+                q.Play();
+                sound = false;
+            }
+            
+        }
+        else
+        {
+            q.clip = clip1;
+            q.Play();
+            sound = false;
+        }
+    }
+
+}

@@ -1,0 +1,104 @@
+using System;
+using System.IO;
+using UnityEngine;
+using TMPro;
+using System.Diagnostics;
+
+/// <summary>
+/// Console for room 6. Its qq latch feeds bl5 in make.cs, paired with room 5 to open the second
+/// door.
+/// </summary>
+public class lvl3room6console : MonoBehaviour
+{
+    public TMP_InputField inputF;
+    public TMP_InputField inputF2;
+    public string RealName = "";
+    public string Name;
+
+    public GameObject Panel;
+    public bool open;
+    public bool value;
+    public bool nl = true;
+    public bool qq;
+
+    bool sound = true;
+
+    public AudioClip clip;
+    public AudioClip clip1;
+    public AudioSource q;
+
+    bool fl;
+    public string text1;
+    public string text2;
+    public string text3;
+    string c;
+    void Start()
+    {
+    }
+    void Update()
+    {
+        // Reads the rendered text component, not inputF.text.
+        Name = inputF.textComponent.text;
+        // nl ensures qq is raised once, on the first frame after value becomes true.
+        if (nl == true && value == true)
+        {
+            qq = true;
+            nl = false;
+        }
+    }
+    public void ApplyName()
+    {
+        Panel.SetActive(false);
+        fl = true;
+        // Relative path; lvl3\6 must exist under the working directory or the writer throws.
+        StreamWriter file = new StreamWriter(@"lvl3\6\1.txt");
+        file.WriteLine(Name);
+        file.Close();
+        var newPath = new FileInfo(@"lvl3\6");
+        string currentPath = newPath.FullName;
+        ProcessStartInfo startInfo = new ProcessStartInfo();
+        startInfo.WorkingDirectory = currentPath;
+        // Starting a .py file directly depends on the OS file association for that extension.
+        startInfo.FileName = currentPath + "\\rab.py";
+        Process.Start(startInfo);
+        // A blocking 400 ms wait stands in for waiting on the script; output written later than
+        // that is missed and the previous results are read.
+        System.Threading.Thread.Sleep(400);
+        StreamReader wea = new StreamReader(@"lvl3\6\output.txt");
+        text2 = wea.ReadToEnd();
+        StreamReader rea = new StreamReader(@"lvl3\6\res.txt");
+        text1 = rea.ReadToEnd();
+        StreamReader reas = new StreamReader(@"lvl3\6\res1.txt");
+        text3 = reas.ReadToEnd();
+        inputF2.text = text2;
+        sound = true;
+        // Contains("") is true, so an empty res.txt accepts any output.
+        if (text2.Contains(text1))
+        {
+            value = true;
+            if (sound == true)
+            {
+                q.clip = clip;
+                q.Play();
+                sound = false;
+            }
+        }
+        else if (text2.Contains(text3))
+        {
+            value = true;
+            if (sound == true)
+            {
+                q.clip = clip;
+                q.Play();
+                sound = false;
+            }
+        }
+        else
+        {
+            q.clip = clip1;
+            q.Play();
+            sound = false;
+        }
+
+    }
+}
