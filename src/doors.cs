@@ -20,3 +20,9 @@ public class doors : MonoBehaviour
         
     }
 }
+
+public enum ItemType
+{
+    OpenDoors,
+    Test
+}

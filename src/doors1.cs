@@ -20,3 +20,9 @@ public class doors1 : MonoBehaviour
         
     }
 }
+
+public enum ItemType1
+{
+    OpenDoors,
+    Test
+}

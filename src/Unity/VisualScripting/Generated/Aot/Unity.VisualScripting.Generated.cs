@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// Without it the stripper can drop the class and everything it references.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Every stub carries its own Preserve attribute as well as the class. The body is there to

@@ -12,12 +12,11 @@ namespace Unity.VisualScripting.Generated.Aot
     using Cinemachine.Utility;
 
     /// <summary>
-    /// Preserve on the class keeps Unity's managed code stripping from removing it. Nothing in this
-    /// file calls it, so without the attribute the class could be dropped from an ahead-of-time
+    /// Preserve on the class (given once, in Unity.VisualScripting.Generated.cs) keeps Unity's managed
+    /// code stripping from removing it. Nothing in this file calls it, so without the attribute the class could be dropped from an ahead-of-time
     /// build, and every operator reference inside it with it.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// A method to ensure types, properties and methods are preserved on AOT platforms.
