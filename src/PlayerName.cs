@@ -8,7 +8,7 @@ using TMPro;
 using System.CodeDom.Compiler;
 
 /// <summary>
-/// Code puzzle: the first submit writes the first typed line to python1\qq.txt, runs rabota.py and
+/// Code puzzle: the first submit writes the first typed line to python1/qq.txt, runs rabota.py and
 /// checks its output; the second submit takes the name and opens the door.
 /// </summary>
 public class PlayerName : MonoBehaviour
@@ -83,12 +83,12 @@ public class PlayerName : MonoBehaviour
             string[] arr1 = Name.Split('"');
             this.Panel.SetActive(false);
             fl = true;
-            using (StreamWriter writer = new StreamWriter("python1\\qq.txt", false))
+            using (StreamWriter writer = new StreamWriter("python1/qq.txt", false))
             {
                 writer.WriteLine(arr[0]);
             }
             ProcessStartInfo start = new ProcessStartInfo();
-            pathToFileString = c + @"\rabota.py";
+            pathToFileString = c + @"/rabota.py";
             pathToDirectory = c;
             start.WorkingDirectory = pathToDirectory;
             start.FileName = pathToFileString;
@@ -96,7 +96,7 @@ public class PlayerName : MonoBehaviour
             // The script gets a fixed 250 ms; textik.txt is read after that whether or not it has
             // finished.
             Thread.Sleep(250);
-            using (StreamReader reader = new StreamReader("python1\\textik.txt"))
+            using (StreamReader reader = new StreamReader("python1/textik.txt"))
             {
                 text11 = reader.ReadToEnd();
             }

@@ -47,12 +47,12 @@ public class lvl1 : MonoBehaviour
         fl = true;        
         // These paths are relative to the process working directory, so the python6 folder must
         // exist there.
-        System.IO.StreamWriter writer = new System.IO.StreamWriter(@"python6\1.txt");
+        System.IO.StreamWriter writer = new System.IO.StreamWriter(@"python6/1.txt");
         writer.WriteLine(Name);
         writer.Close();
         string path = new System.IO.FileInfo(@"python6").FullName;
         System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo();
-        string executableFilename = path+"\\rab.py";
+        string executableFilename = path+"/rab.py";
         string workingDirectory = path;
         info.WorkingDirectory = workingDirectory;
         info.FileName = executableFilename;
@@ -64,7 +64,7 @@ public class lvl1 : MonoBehaviour
         // whatever the file holds.
         Thread.Sleep(400);
 
-        System.IO.StreamReader reader = new System.IO.StreamReader(@"python6\2.txt");
+        System.IO.StreamReader reader = new System.IO.StreamReader(@"python6/2.txt");
         text2 = reader.ReadToEnd();
         // Passes if the output contains "1" anywhere, so "10" passes as well.
         if (text2.Contains(text1))

@@ -69,9 +69,8 @@ public class lvl1console : MonoBehaviour
 
         string path = new System.IO.FileInfo("python3").FullName; //Путь к папке
         ProcessStartInfo start = new ProcessStartInfo(); //Запуск ехешника
-        // Backslash path, so the script is located in Windows form; the OS must be set to run .py
-        // files directly.
-        string pycode = path + "\\rab.py";
+        // The OS must be set to run .py files directly.
+        string pycode = path + "/rab.py";
         string way = (path); //Какую папку использовать как основную
         start.WorkingDirectory = way; //Перемещаем это в ехешник
         start.FileName = pycode; //Перемещаем это в ехешник

@@ -67,8 +67,8 @@ public class lvl3console : MonoBehaviour
 
         string path = new System.IO.FileInfo("python5").FullName; //Путь к папке
         ProcessStartInfo start = new ProcessStartInfo(); //Запуск ехешника
-        // Backslash path; needs .py files associated with an interpreter on Windows.
-        string pycode = path + "\\rab.py";
+        // Needs .py files to be run by an interpreter.
+        string pycode = path + "/rab.py";
         string way = (path); //Какую папку использовать как основную
         start.WorkingDirectory = way; //Перемещаем это в ехешник
         start.FileName = pycode; //Перемещаем это в ехешник

@@ -52,27 +52,27 @@ public class lvl3room3console : MonoBehaviour
     {
         Panel.SetActive(false);
         fl = true;
-        // The relative path resolves against the process working directory, so the lvl3\3 folder
+        // The relative path resolves against the process working directory, so the lvl3/3 folder
         // must sit there or the writer throws.
-        StreamWriter file = new StreamWriter(@"lvl3\3\1.txt");
+        StreamWriter file = new StreamWriter(@"lvl3/3/1.txt");
         file.WriteLine(Name);
         file.Close();
-        var newPath = new FileInfo(@"lvl3\3");
+        var newPath = new FileInfo(@"lvl3/3");
         string currentPath = newPath.FullName;
         ProcessStartInfo startInfo = new ProcessStartInfo();
         startInfo.WorkingDirectory = currentPath;
         // The .py file is started directly, so it runs only if the OS has a handler for that
         // extension.
-        startInfo.FileName = currentPath + "\\rab.py";
+        startInfo.FileName = currentPath + "/rab.py";
         Process.Start(startInfo);
         // Blocks the main thread for 400 ms and then reads the output files. Nothing waits for the
         // script to exit, so a slower run leaves the previous results in those files.
         System.Threading.Thread.Sleep(400);
-        StreamReader wea = new StreamReader(@"lvl3\3\output.txt");
+        StreamReader wea = new StreamReader(@"lvl3/3/output.txt");
         text2 = wea.ReadToEnd();
-        StreamReader rea = new StreamReader(@"lvl3\3\res.txt");
+        StreamReader rea = new StreamReader(@"lvl3/3/res.txt");
         text1 = rea.ReadToEnd();
-        StreamReader reas = new StreamReader(@"lvl3\3\res1.txt");
+        StreamReader reas = new StreamReader(@"lvl3/3/res1.txt");
         text3 = reas.ReadToEnd();
         inputF2.text = text2;
         sound = true;

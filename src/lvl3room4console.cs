@@ -60,24 +60,24 @@ public class lvl3room4console : MonoBehaviour
     {
         Panel.SetActive(false);
         fl = true;
-        // Relative path; lvl3\4 must exist under the working directory or the writer throws.
-        StreamWriter file = new StreamWriter(@"lvl3\4\1.txt");
+        // Relative path; lvl3/4 must exist under the working directory or the writer throws.
+        StreamWriter file = new StreamWriter(@"lvl3/4/1.txt");
         file.WriteLine(Name);
         file.Close();
-        var newPath = new FileInfo(@"lvl3\4");
+        var newPath = new FileInfo(@"lvl3/4");
         string currentPath = newPath.FullName;
         ProcessStartInfo startInfo = new ProcessStartInfo();
         startInfo.WorkingDirectory = currentPath;
-        startInfo.FileName = currentPath + "\\rab.py";
+        startInfo.FileName = currentPath + "/rab.py";
         Process.Start(startInfo);
         // Fixed 400 ms block on the main thread; the script is not awaited, so a slow run leaves
         // the previous results in the output files.
         System.Threading.Thread.Sleep(400);
-        StreamReader wea = new StreamReader(@"lvl3\4\output.txt");
+        StreamReader wea = new StreamReader(@"lvl3/4/output.txt");
         text2 = wea.ReadToEnd();
-        StreamReader rea = new StreamReader(@"lvl3\4\res.txt");
+        StreamReader rea = new StreamReader(@"lvl3/4/res.txt");
         text1 = rea.ReadToEnd();
-        StreamReader reas = new StreamReader(@"lvl3\4\res1.txt");
+        StreamReader reas = new StreamReader(@"lvl3/4/res1.txt");
         text3 = reas.ReadToEnd();
         inputF2.text = text2;
         sound = true;

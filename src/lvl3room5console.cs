@@ -50,26 +50,26 @@ public class lvl3room5console : MonoBehaviour
     {
         Panel.SetActive(false);
         fl = true;
-        // Relative to the working directory; lvl3\5 must exist there or the writer throws.
-        StreamWriter file = new StreamWriter(@"lvl3\5\1.txt");
+        // Relative to the working directory; lvl3/5 must exist there or the writer throws.
+        StreamWriter file = new StreamWriter(@"lvl3/5/1.txt");
         file.WriteLine(Name);
         file.Close();
-        var newPath = new FileInfo(@"lvl3\5");
+        var newPath = new FileInfo(@"lvl3/5");
         string currentPath = newPath.FullName;
         ProcessStartInfo startInfo = new ProcessStartInfo();
         startInfo.WorkingDirectory = currentPath;
         // The .py file is launched directly, so it needs an OS file association for that
         // extension.
-        startInfo.FileName = currentPath + "\\rab.py";
+        startInfo.FileName = currentPath + "/rab.py";
         Process.Start(startInfo);
         // Freezes the frame for 400 ms and then reads results without waiting for the script, so a
         // slow run leaves the previous output in place.
         System.Threading.Thread.Sleep(400);
-        StreamReader wea = new StreamReader(@"lvl3\5\output.txt");
+        StreamReader wea = new StreamReader(@"lvl3/5/output.txt");
         text2 = wea.ReadToEnd();
-        StreamReader rea = new StreamReader(@"lvl3\5\res.txt");
+        StreamReader rea = new StreamReader(@"lvl3/5/res.txt");
         text1 = rea.ReadToEnd();
-        StreamReader reas = new StreamReader(@"lvl3\5\res1.txt");
+        StreamReader reas = new StreamReader(@"lvl3/5/res1.txt");
         text3 = reas.ReadToEnd();
         inputF2.text = text2;
         sound = true;

@@ -50,25 +50,25 @@ public class lvl3room6console : MonoBehaviour
     {
         Panel.SetActive(false);
         fl = true;
-        // Relative path; lvl3\6 must exist under the working directory or the writer throws.
-        StreamWriter file = new StreamWriter(@"lvl3\6\1.txt");
+        // Relative path; lvl3/6 must exist under the working directory or the writer throws.
+        StreamWriter file = new StreamWriter(@"lvl3/6/1.txt");
         file.WriteLine(Name);
         file.Close();
-        var newPath = new FileInfo(@"lvl3\6");
+        var newPath = new FileInfo(@"lvl3/6");
         string currentPath = newPath.FullName;
         ProcessStartInfo startInfo = new ProcessStartInfo();
         startInfo.WorkingDirectory = currentPath;
         // Starting a .py file directly depends on the OS file association for that extension.
-        startInfo.FileName = currentPath + "\\rab.py";
+        startInfo.FileName = currentPath + "/rab.py";
         Process.Start(startInfo);
         // A blocking 400 ms wait stands in for waiting on the script; output written later than
         // that is missed and the previous results are read.
         System.Threading.Thread.Sleep(400);
-        StreamReader wea = new StreamReader(@"lvl3\6\output.txt");
+        StreamReader wea = new StreamReader(@"lvl3/6/output.txt");
         text2 = wea.ReadToEnd();
-        StreamReader rea = new StreamReader(@"lvl3\6\res.txt");
+        StreamReader rea = new StreamReader(@"lvl3/6/res.txt");
         text1 = rea.ReadToEnd();
-        StreamReader reas = new StreamReader(@"lvl3\6\res1.txt");
+        StreamReader reas = new StreamReader(@"lvl3/6/res1.txt");
         text3 = reas.ReadToEnd();
         inputF2.text = text2;
         sound = true;

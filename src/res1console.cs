@@ -55,14 +55,14 @@ public class res1console : MonoBehaviour
     {
         Panel.SetActive(false);
         fl = true;
-        // Paths are relative to the working directory and use backslashes.
-        StreamWriter writer = new StreamWriter("ex\\1.txt");
+        // Paths are relative to the working directory.
+        StreamWriter writer = new StreamWriter("ex/1.txt");
         writer.WriteLine(Name);
         writer.Close();
         string folderpath = new DirectoryInfo("ex").FullName;
 
             ProcessStartInfo psi = new ProcessStartInfo();
-            string scriptname = folderpath + "\\rab.py";
+            string scriptname = folderpath + "/rab.py";
             string ime = folderpath;
             psi.WorkingDirectory = ime;
             psi.FileName = scriptname;
@@ -70,7 +70,7 @@ public class res1console : MonoBehaviour
             Process.Start(psi);
             // A fixed 300 ms wait on the main thread, so res.txt must be written within it.
             Thread.Sleep(300);
-            StreamReader sr = new StreamReader("ex\\res.txt");// результат с консоли
+            StreamReader sr = new StreamReader("ex/res.txt");// результат с консоли
             text1 = "1";
             text2 = sr.ReadToEnd();
             sr.Close();

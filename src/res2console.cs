@@ -53,14 +53,14 @@ public class res2console : MonoBehaviour
     {
         Panel.SetActive(false);
         fl = true;
-        // Relative paths with backslashes from the working directory.
-        StreamWriter writer = new StreamWriter("ex2\\1.txt");
+        // Relative paths from the working directory.
+        StreamWriter writer = new StreamWriter("ex2/1.txt");
         writer.WriteLine(Name);
         writer.Close();
         string folderpath = new DirectoryInfo("ex2").FullName;
 
             ProcessStartInfo psi = new ProcessStartInfo();
-            string scriptname = folderpath + "\\rab.py";
+            string scriptname = folderpath + "/rab.py";
             string ime = folderpath;
             psi.WorkingDirectory = ime;
             psi.FileName = scriptname;
@@ -68,7 +68,7 @@ public class res2console : MonoBehaviour
             Process.Start(psi);
             // Blocks the main thread 300 ms; the result must be ready by then.
             Thread.Sleep(300);
-            StreamReader sr = new StreamReader("ex2\\res.txt");
+            StreamReader sr = new StreamReader("ex2/res.txt");
             text1 = "1";
             text2 = sr.ReadToEnd();
             sr.Close();

@@ -53,21 +53,21 @@ public class res3console : MonoBehaviour
     {
         Panel.SetActive(false);
         fl = true;
-        StreamWriter writer = new StreamWriter("ex3\\1.txt");// запись данных в txt.
+        StreamWriter writer = new StreamWriter("ex3/1.txt");// запись данных в txt.
         writer.WriteLine(Name);
         writer.Close();//закрытие записи
         // Relative to the working directory; ex3 must exist there.
         string folderpath = new DirectoryInfo("ex3").FullName;
 
             ProcessStartInfo psi = new ProcessStartInfo();
-            string scriptname = folderpath + "\\rab.py";
+            string scriptname = folderpath + "/rab.py";
             string ime = folderpath;
             psi.WorkingDirectory = ime;
             psi.FileName = scriptname;
             // Returns without waiting for the script to finish.
             Process.Start(psi);// передача файла с кодом на .py (python)
             Thread.Sleep(300);// спячка на 0.3 секунды, чтобы все успело прогрузиться и записаться в res.txt
-            StreamReader sr = new StreamReader("ex3\\res.txt");//чтение результата выводимого с rab.py
+            StreamReader sr = new StreamReader("ex3/res.txt");//чтение результата выводимого с rab.py
             text1 = "1";//то что мы хотим видеть в результате и сравнивать с результатом
             text2 = sr.ReadToEnd();
             sr.Close();
