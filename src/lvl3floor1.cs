@@ -42,12 +42,13 @@ public class lvl3floor1 : MonoBehaviour
             getpause = false;
         }
 
-        // Repeats every frame while open; unlike lvl2floor, opening never sets getpause to true.
+        // Repeats every frame while open, and PlaySound keeps the clip to once per opening.
         if (fl && a)
         {
             if (Panel != null)
             {
                 PlaySound();
+                getpause = true;
                 Panel.SetActive(true);
                 inputF.ActivateInputField();
                 if (Input.GetKeyDown(KeyCode.Return))
