@@ -61,7 +61,7 @@ public abstract class GameTest : IDisposable
         : typeof(Component).IsAssignableFrom(type) ? Add(new GameObject(name), type)
         : null;
 
-    static Component Add(GameObject go, Type type) =>
+    protected static Component Add(GameObject go, Type type) =>
         (Component)typeof(GameObject).GetMethod(nameof(GameObject.AddComponent)).MakeGenericMethod(type).Invoke(go, null);
 
     /// <summary>Taps a key and runs the frame that sees it.</summary>
