@@ -83,11 +83,12 @@ public void OnTriggerExit(Collider collision)
                         trig.SetActive(false);
                         fl = true;
                     }
-                // On the last line kol reaches message.Length and message[kol] is read past the
-                // end.
+                // On the last line kol steps to message.Length, so the closing branch runs once only,
+                // and no line is read past the end.
                 if(kol < message.Length)
                 {
                 kol++;
+                if (kol == message.Length) return;
                 text = message[kol];
                 StartCoroutine(TextCoroutine());
                 }

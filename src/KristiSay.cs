@@ -74,6 +74,7 @@ public class KristiSay : MonoBehaviour
             if (kol < message.Length)
             {
                 kol++;
+                if (kol == message.Length) return;
                 text = message[kol];
                 StartCoroutine(TextCoroutine());
             }

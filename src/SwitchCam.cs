@@ -82,11 +82,12 @@ public class SwitchCam : MonoBehaviour
                     mm = false;
                     Invoke("SwitchScene", 2f);
                 }
-                // On the last line kol becomes message.Length and message[kol] is read past the
-                // end.
+                // On the last line kol steps to message.Length, so the closing branch runs once only,
+                // and no line is read past the end.
                 if(kol < message.Length)
                 {
                 kol ++;
+                if (kol == message.Length) return;
                 text = message[kol];
                 StartCoroutine(TextCoroutine());
                 }

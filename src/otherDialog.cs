@@ -69,10 +69,10 @@ public class otherDialog : MonoBehaviour
     bool sound = true;
     void Update()
     {
-        // sound is never reset here, unlike newDialog, so after the first Enter none of the Enter
-        // branches play a clip again.
+        // sound is re-armed on every Enter, as in newDialog, so each line plays its clip.
         if (Input.GetKeyDown(KeyCode.Return) && cancel == true)
         {
+            sound = true;
             if (kol < message.Length - 1)
             {
                 dialog.text = "";
@@ -93,8 +93,7 @@ public class otherDialog : MonoBehaviour
                 StartCoroutine(TextCoroutine());
             }
 
-            // Even indices from 2 upward select clip, others clip1, although sound usually blocks
-            // both.
+            // Even indices from 2 upward select clip, others clip1.
             if (kol > 1 && kol % 2 == 0)
             {
 

@@ -62,9 +62,10 @@ public class robotdialog : MonoBehaviour
     bool sound = true;
     void Update()
     {
-        // sound is not re-armed here, so after the first Enter later Enter presses play no clip.
+        // sound is re-armed on every Enter, so each line plays its clip.
         if (Input.GetKeyDown(KeyCode.Return) && close == true )
         {
+            sound = true;
             if (kol < message.Length - 1)
             {
                 dialog.text = "";

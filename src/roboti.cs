@@ -99,6 +99,7 @@ public class roboti : MonoBehaviour
             if (kol < message.Length)
             {
                 kol++;
+                if (kol == message.Length) return;
                 text = message[kol];
                 robots = names[kol];
                 StartCoroutine(TextCoroutine());
