@@ -9,7 +9,9 @@ using Xunit;
 public class DialogTests : GameTest
 {
     const string Prompt = "Нажмите E для взаимодействия";
-    readonly GameObject player = new GameObject("Player");
+    readonly GameObject player;
+
+    public DialogTests() => player = new GameObject("Player");
 
     /// <summary>Presses a key and waits for the line it starts to be typed out.</summary>
     static void KeyAndRead(KeyCode key)
