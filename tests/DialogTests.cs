@@ -29,7 +29,7 @@ public class DialogTests : GameTest
         office.other = intro.gameObject;
         office.message = new string[6];
         var cameras = Enumerable.Range(0, 3).Select(_ => Make<CinemachineStateDrivenCamera>()).ToArray();
-        typeof(SwitchCam).GetField("virtualCameras", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(office, cameras);
+        SetSerialized(office, "virtualCameras", cameras);
         Host.Run(5.9f);
         Assert.False(intro.panel.activeSelf || intro.office.activeSelf || intro.door.activeSelf);
 

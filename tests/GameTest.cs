@@ -61,6 +61,10 @@ public abstract class GameTest : IDisposable
         : typeof(Component).IsAssignableFrom(type) ? Add(new GameObject(name), type)
         : null;
 
+    /// <summary>Sets a private [SerializeField] field, as the scene does.</summary>
+    protected static void SetSerialized(object target, string field, object value) =>
+        target.GetType().GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(target, value);
+
     protected static Component Add(GameObject go, Type type) =>
         (Component)typeof(GameObject).GetMethod(nameof(GameObject.AddComponent)).MakeGenericMethod(type).Invoke(go, null);
 
