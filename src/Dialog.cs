@@ -56,7 +56,7 @@ public class Dialog : MonoBehaviour
     {
         // Return advances one line while kol is before the last line; on the last line it hides
         // the panel instead.
-        if (Input.GetKeyDown(KeyCode.Return))
+        if (Input.GetKeyDown(KeyCode.Return) && start)
         {
             if (kol < message.Length - 1)
             {

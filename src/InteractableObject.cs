@@ -26,14 +26,21 @@ public class InteractableObject : MonoBehaviour
 
         if (isInteracting)
         {
-            Rect textFieldRect = new Rect(10, 10, 200, 20);
-            // The typed text is capped at 20 characters.
-            interactionText = GUI.TextField(textFieldRect, interactionText, 20);
             if (Input.GetKeyDown(KeyCode.Return))
             {
                 isInteracting = false;
                 Debug.Log("Вы ввели: " + interactionText);
             }
+        }
+    }
+
+    private void OnGUI()
+    {
+        if (isInteracting)
+        {
+            Rect textFieldRect = new Rect(10, 10, 200, 20);
+            // The typed text is capped at 20 characters.
+            interactionText = GUI.TextField(textFieldRect, interactionText, 20);
         }
     }
 

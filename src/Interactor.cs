@@ -34,9 +34,17 @@ public class Interactor : MonoBehaviour
         }
     }
 
+    /// <summary>
+    /// Only a trigger that holds something usable is kept, so other triggers around it do not
+    /// hide it.
+    /// </summary>
     public void OnTriggerStay(Collider collision)
     {
-        near = collision;
+        if (collision.GetComponent<IInteractable>() != null || collision.GetComponent<doors>() != null
+            || collision.GetComponent<doors1>() != null)
+        {
+            near = collision;
+        }
     }
 
     public void OnTriggerExit(Collider collision)

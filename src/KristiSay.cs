@@ -61,7 +61,7 @@ public class KristiSay : MonoBehaviour
             StartCoroutine(TextCoroutine());
            
         }
-        if (Input.GetKeyDown(KeyCode.Return)&& qq)
+        if (Input.GetKeyDown(KeyCode.Return)&& start)
         {
             if(kol<message.Length-1){
                 dialog.text = "";

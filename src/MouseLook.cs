@@ -65,14 +65,14 @@ public class MouseLook : MonoBehaviour
 		if (clampInDegrees.x < 360)
 			_mouseAbsolute.x = Mathf.Clamp(_mouseAbsolute.x, -clampInDegrees.x * 0.5f, clampInDegrees.x * 0.5f);
 
+		// Then clamp the global y value, before the pitch is built from it.
+		if (clampInDegrees.y < 360)
+			_mouseAbsolute.y = Mathf.Clamp(_mouseAbsolute.y, -clampInDegrees.y * 0.5f, clampInDegrees.y * 0.5f);
+
 		// Pitch is rebuilt from the accumulated total rather than added to the current rotation,
 		// so small errors do not pile up frame after frame.
 		var xRotationQ = Quaternion.AngleAxis(-_mouseAbsolute.y, targetOrientation * Vector3.right);
 		transform.localRotation = xRotationQ;
-
-		// Then clamp and apply the global y value.
-		if (clampInDegrees.y < 360)
-			_mouseAbsolute.y = Mathf.Clamp(_mouseAbsolute.y, -clampInDegrees.y * 0.5f, clampInDegrees.y * 0.5f);
 
 		// The base orientation is composed after pitch, so pitch turns about the target's right
 		// axis.

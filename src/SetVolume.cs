@@ -22,6 +22,7 @@ public class SetVolume : MonoBehaviour
     void Update()
     {
         // Reapplied every frame, so a value saved elsewhere takes effect on the next frame.
-        audio.volume = PlayerPrefs.GetFloat("volume");
+        if (PlayerPrefs.HasKey("volume"))
+            audio.volume = PlayerPrefs.GetFloat("volume");
     }
 }

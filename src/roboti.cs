@@ -61,6 +61,7 @@ public class roboti : MonoBehaviour
         name.text = "";
         qq = false;
         cool = false;
+        prikol = true;
     }
 
     void Update()

@@ -72,7 +72,12 @@ namespace UnityEngine
 
     public static class Application
     {
-        public static void Quit() => Host.QuitAsked = true;
+        /// <summary>Asks the host to quit; the saved settings are written, as on quitting.</summary>
+        public static void Quit()
+        {
+            Host.QuitAsked = true;
+            PlayerPrefs.Save();
+        }
     }
 
     /// <summary>Saved settings; Save writes them to PlayerPrefs.txt in the working folder, read back on first use.</summary>
@@ -88,7 +93,7 @@ namespace UnityEngine
             var loaded = new Dictionary<string, object>();
             if (File.Exists(FileName))
                 foreach (var fields in File.ReadAllLines(FileName).Select(line => line.Split('\t')))
-                    loaded[fields[0]] = fields[1] == "int" ? int.Parse(fields[2]) : float.Parse(fields[2], CultureInfo.InvariantCulture);
+                    loaded[fields[0]] = fields[1] == "int" ? (object)int.Parse(fields[2]) : float.Parse(fields[2], CultureInfo.InvariantCulture);
             return loaded;
         }
 
@@ -106,7 +111,7 @@ namespace UnityEngine
         public static void Log(object message) => Host.Say(Convert.ToString(message));
     }
 
-    /// <summary>Immediate-mode GUI: what is drawn is kept in Host.Drawn for the frame.</summary>
+    /// <summary>Immediate-mode GUI: what is drawn is kept in Host.Drawn for the frame; drawing outside OnGUI fails.</summary>
     public static class GUI
     {
         public static string TextField(Rect position, string text) => TextField(position, text, int.MaxValue);
@@ -116,7 +121,7 @@ namespace UnityEngine
         {
             text += Input.typed;
             text = text.Length > maxLength ? text.Substring(0, maxLength) : text;
-            Host.Drawn.Add(text);
+            Host.Draw(text);
             return text;
         }
 
@@ -125,7 +130,7 @@ namespace UnityEngine
 
     public static class GUILayout
     {
-        public static void Label(string text) => Host.Drawn.Add(text);
+        public static void Label(string text) => Host.Draw(text);
     }
 
     public class Event { }

@@ -18,6 +18,7 @@ namespace UnityEngine
         static readonly HashSet<KeyCode> tapped = new HashSet<KeyCode>();
         static readonly Dictionary<(Type, string), MethodInfo> methods = new();
         static int frame;
+        static bool drawing;
         static float fixedTime;
 
         /// <summary>What OnGUI drew in the last frame.</summary>
@@ -120,7 +121,9 @@ namespace UnityEngine
             }
             Broadcast("LateUpdate");
             Drawn.Clear();
+            drawing = true;
             Broadcast("OnGUI");
+            drawing = false;
 
             Input.down.Clear();
             Input.held.ExceptWith(tapped);
@@ -174,6 +177,12 @@ namespace UnityEngine
         {
             Errors.Add(e);
             Say(e.GetType().Name + ": " + e.Message);
+        }
+
+        internal static void Draw(string text)
+        {
+            if (!drawing) throw new ArgumentException("GUI can be drawn only from OnGUI");
+            Drawn.Add(text);
         }
 
         internal static void Say(string line)

@@ -78,7 +78,7 @@ public class ConsoleTests : GameTest
     {
         dynamic console = Wire(type);
         Host.Frame();
-        Apply(console, "print(");
+        Apply(console, "print(\"1)");
         AssertPassed(console, false);
         Assert.False(console.qq);
 
@@ -101,7 +101,7 @@ public class ConsoleTests : GameTest
             Apply(console, "print(open('res.txt').read())");
             AssertPassed(console, true);
             Assert.StartsWith(console.text1, console.inputF2.text);
-            Apply(console, "print('wrong')");
+            Apply(console, "print('wrong'); raise Exception(open('res.txt').read())");
             Assert.Same(console.clip1, console.q.clip);
             Assert.Equal("wrong\n", console.inputF2.text);
             Apply(console, "print(open('res1.txt').read())");

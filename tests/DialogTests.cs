@@ -68,6 +68,9 @@ public class DialogTests : GameTest
         Assert.Equal(-1, Host.SceneAsked);
         Host.Run(1);
         Assert.Equal((2, 2), (Host.SceneAsked, PlayerPrefs.GetInt("lvl")));
+        Make<exit>().ExitGame();
+        Host.Reset();
+        Assert.Equal(2, PlayerPrefs.GetInt("lvl"));
     }
 
     [Fact]
@@ -117,6 +120,7 @@ public class DialogTests : GameTest
         dynamic npc = Wire(type);
         npc.message = new string[lines];
         Host.Frame();
+        Key(KeyCode.Return);
         Assert.False(npc.panel.activeSelf);
         Host.Enter(npc.gameObject, player);
         Host.Run(8);
@@ -172,18 +176,20 @@ public class DialogTests : GameTest
     }
 
     [Fact]
-    public void KristiSpeaksOnEAfterAnEarlyReturn()
+    public void KristiSpeaksOnEAndReturnHidesTheLine()
     {
         var kristi = Wire<KristiSay>();
         kristi.message = new string[1];
         Host.Frame();
         Host.Enter(kristi.gameObject, player);
-        Key(KeyCode.Return);
+        Host.Frame();
         Assert.Equal(new[] { Prompt }, Host.Drawn);
         KeyAndRead(KeyCode.E);
         Assert.True(kristi.panel.activeSelf);
         Assert.Equal((kristi.message[0], "Алиса"), (kristi.dialog.text, kristi.setName.text));
         Assert.Empty(Host.Drawn);
+        Key(KeyCode.Return);
+        Assert.False(kristi.panel.activeSelf);
         Host.Exit(kristi.gameObject, player);
         Assert.False(kristi.panel.activeSelf);
         Assert.Equal((0, ""), (kristi.kol, kristi.dialog.text));
@@ -208,6 +214,11 @@ public class DialogTests : GameTest
         Assert.Equal(("", ""), (robots.name.text, robots.dialog.text));
         Host.Enter(robots.gameObject, player);
         KeyAndRead(KeyCode.E);
+        Assert.Equal((robots.names[0], robots.message[0]), (robots.name.text, robots.dialog.text));
+        Host.Exit(robots.gameObject, player);
+        Host.Enter(robots.gameObject, player);
+        KeyAndRead(KeyCode.E);
+        Assert.True(robots.panel.activeSelf);
         Assert.Equal((robots.names[0], robots.message[0]), (robots.name.text, robots.dialog.text));
     }
 

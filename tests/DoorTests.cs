@@ -26,6 +26,7 @@ public class DoorTests : GameTest
         Assert.Equal("", player.prompt.text);
 
         Host.Enter(door.gameObject, player.gameObject);
+        Host.Enter(new GameObject("floor"), player.gameObject);
         Host.Run(0.1f);
         Assert.Equal("Press [E] to <color=green>open</color> the door", player.prompt.text);
         Key(KeyCode.E);

@@ -84,6 +84,7 @@ public class LevelTests : GameTest
         Key(KeyCode.E);
         Host.Type("привет");
         Host.Frame();
+        Assert.Equal(new[] { "привет" }, Host.Drawn);
         Key(KeyCode.Return);
         Assert.Equal("Вы ввели: привет", Host.Log.Last());
         var player = new GameObject("Player") { tag = "Player" };

@@ -29,6 +29,7 @@ public class MovementTests : GameTest
         {
             Host.Mouse(0, 100);
             Host.Frame();
+            Assert.True((look.transform.localRotation * Vector3.up).y > -0.001f, "the camera pitched past straight up");
         }
         Host.Run(1);
         Near(new Vector3(270, 0, 0), look.transform.localRotation.eulerAngles);

@@ -36,7 +36,8 @@ public class SettingsTests : GameTest
 
         (options.resolutionDropdown.value, options.qualityDropdown.value) = (0, 1);
         options.SaveSettings();
-        Screen.fullScreen = true;
+        Make<exit>().ExitGame();
+        Host.Reset();
         var restored = OptionsMenu();
         Assert.Equal((0, 1, false), (restored.resolutionDropdown.value, restored.qualityDropdown.value, Screen.fullScreen));
     }
@@ -44,6 +45,11 @@ public class SettingsTests : GameTest
     [Fact]
     public void VolumeIsSavedWhenTheSliderMovesAndApplied()
     {
+        var fresh = Wire<SetVolume>();
+        Host.Run(0.1f);
+        Assert.Equal(1f, fresh.audio.volume);
+
+        Host.Reset();
         var manager = Wire<SoundManager>();
         Host.Run(0.1f);
         Assert.Equal(1f, manager.slider.value);
