@@ -51,6 +51,7 @@ public class Dialog : MonoBehaviour
         // Leaving resets the progress, so the next Return continues from the first line.
         kol = 0;
         dialog.text = "";
+        StopAllCoroutines();
     }
     void Update()
     {
@@ -71,6 +72,7 @@ public class Dialog : MonoBehaviour
             {
                 kol = kol + 1;
                 text = message[kol];
+                StopAllCoroutines();
                 StartCoroutine(TextCoroutine());
             }
 

@@ -63,6 +63,7 @@ public void OnTriggerExit(Collider collision)
     kol = 0;
     fl = true;
     dialog.text = "";
+    StopAllCoroutines();
 }
     // Update is called once per frame
     void Update()
@@ -90,6 +91,7 @@ public void OnTriggerExit(Collider collision)
                 kol++;
                 if (kol == message.Length) return;
                 text = message[kol];
+                StopAllCoroutines();
                 StartCoroutine(TextCoroutine());
                 }
                 // Even kol from 2 upward plays clip; kol 1 and odd indices play clip1.

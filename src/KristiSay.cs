@@ -49,6 +49,7 @@ public class KristiSay : MonoBehaviour
         start = false;
         kol = 0;
         dialog.text = "";
+        StopAllCoroutines();
         qq = false;
     }
 
@@ -61,7 +62,7 @@ public class KristiSay : MonoBehaviour
             StartCoroutine(TextCoroutine());
            
         }
-        if (Input.GetKeyDown(KeyCode.Return)&& start)
+        if (Input.GetKeyDown(KeyCode.Return)&& start && !qq)
         {
             if(kol<message.Length-1){
                 dialog.text = "";
@@ -76,6 +77,7 @@ public class KristiSay : MonoBehaviour
                 kol++;
                 if (kol == message.Length) return;
                 text = message[kol];
+                StopAllCoroutines();
                 StartCoroutine(TextCoroutine());
             }
             

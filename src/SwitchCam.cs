@@ -89,6 +89,7 @@ public class SwitchCam : MonoBehaviour
                 kol ++;
                 if (kol == message.Length) return;
                 text = message[kol];
+                StopAllCoroutines();
                 StartCoroutine(TextCoroutine());
                 }
             }

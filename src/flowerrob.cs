@@ -43,6 +43,7 @@ public void OnTriggerExit(Collider collision)
     start = false;
     kol = 0;
     dialog.text = "";
+    StopAllCoroutines();
     qq = false;
 }
 private void OnGUI()
@@ -56,7 +57,7 @@ private void OnGUI()
     // Update is called once per frame
     void Update()
     {
-        // Each E press starts another typing coroutine on top of any still running.
+        // Each E press stops any typing still running and types the line again from the start.
         if(Input.GetKeyDown(KeyCode.E) && qq)
             {
                  sound = true;
@@ -68,13 +69,16 @@ private void OnGUI()
                     }
                  qq = true;
                 panel.SetActive(true);
+                StopAllCoroutines();
+                dialog.text = "";
                 StartCoroutine(TextCoroutine());
 
             }
-        // Return clears and hides, but a running coroutine keeps appending characters.
+        // Return clears and hides, and stops the typing.
         if(Input.GetKeyDown(KeyCode.Return) && qq)
             {
                 dialog.text = "";
+                StopAllCoroutines();
                 panel.SetActive(false);
             }
     }

@@ -119,6 +119,7 @@ public class mama : MonoBehaviour
                 kol++;
                 if (kol == message.Length) return;
                 text = message[kol];
+                StopAllCoroutines();
                 StartCoroutine(TextCoroutine());
                 }
             }

@@ -35,8 +35,8 @@ public class newDialog : MonoBehaviour
     }
     bool qq = true;
     /// <summary>
-    /// cancel is set on every entry, but qq is false after the first exit. Re-entering enables
-    /// Enter while the panel stays hidden and starts at kol 0.
+    /// cancel is set on every entry, and exit re-arms qq, so re-entering shows the panel and
+    /// starts again at kol 0.
     /// </summary>
     public void OnTriggerEnter(Collider collision)
     {
@@ -63,14 +63,15 @@ public class newDialog : MonoBehaviour
         panel.SetActive(false);
         kol = 0;
         dialog.text = "";
-        qq = false;
+        StopAllCoroutines();
+        qq = true;
         cancel = false;
     }
     bool sound = true;
     void Update()
     {
-        // Each Enter clears the text and starts a new typing coroutine. The previous one is not
-        // stopped, so pressing mid-line interleaves letters from both lines.
+        // Each Enter clears the text, stops the typing still running and starts a new typing
+        // coroutine, so pressing mid-line shows only the new line.
         if (Input.GetKeyDown(KeyCode.Return) && cancel == true)
         {
             sound = true;
@@ -92,6 +93,7 @@ public class newDialog : MonoBehaviour
             {
                 kol += 1;
                 text = message[kol];
+                StopAllCoroutines();
                 StartCoroutine(TextCoroutine());
             }
             

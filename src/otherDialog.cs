@@ -63,6 +63,7 @@ public class otherDialog : MonoBehaviour
         panel.SetActive(false);
         kol = 0;
         dialog.text = "";
+        StopAllCoroutines();
         qq = false;
         cancel = false;
     }
@@ -90,6 +91,7 @@ public class otherDialog : MonoBehaviour
             {
                 kol += 1;
                 text = message[kol];
+                StopAllCoroutines();
                 StartCoroutine(TextCoroutine());
             }
 

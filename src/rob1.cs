@@ -37,6 +37,7 @@ public class rob1 : MonoBehaviour
         start = false;
         kol = 0;
         dialog.text = "";
+        StopAllCoroutines();
         qq = false;
     }
     bool sound = true;
@@ -56,11 +57,11 @@ public class rob1 : MonoBehaviour
             panel.SetActive(true);
             StartCoroutine(TextCoroutine());
         }
-        // Enter clears the text, but the running coroutine keeps appending letters to the hidden
-        // panel.
+        // Enter clears the text and stops the typing, so nothing is appended to the hidden panel.
         if (Input.GetKeyDown(KeyCode.Return) && start == true)
         {
             dialog.text = "";
+            StopAllCoroutines();
             panel.SetActive(false);
         }
     }

@@ -37,6 +37,7 @@ public class rob2 : MonoBehaviour
         start = false;
         kol = 0;
         dialog.text = "";
+        StopAllCoroutines();
         qq = false;
     }
     bool sound = true;
@@ -56,10 +57,11 @@ public class rob2 : MonoBehaviour
             panel.SetActive(true);
             StartCoroutine(TextCoroutine());
         }
-        // Hiding the panel does not stop the coroutine, which keeps typing into the cleared text.
+        // Hiding the panel stops the typing too, so the cleared text stays empty.
         if (Input.GetKeyDown(KeyCode.Return) && start == true)
         {
             dialog.text = "";
+            StopAllCoroutines();
             panel.SetActive(false);
         }
     }

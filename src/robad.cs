@@ -49,6 +49,7 @@ public class robad : MonoBehaviour
         start = false;
         kol = 0;
         dialog.text = "";
+        StopAllCoroutines();
         qq = false;
     }
 
@@ -65,6 +66,8 @@ public class robad : MonoBehaviour
             }
             qq = true;
             panel.SetActive(true);
+            StopAllCoroutines();
+            dialog.text = "";
             StartCoroutine(TextCoroutine());
         }
         // Refreshed after the E check, so that check uses the previous frame's value.
@@ -72,6 +75,7 @@ public class robad : MonoBehaviour
         if (Input.GetKeyDown(KeyCode.Return) && qq)
         {
             dialog.text = "";
+            StopAllCoroutines();
             panel.SetActive(false);
         }
     }

@@ -56,6 +56,7 @@ public class robotdialog : MonoBehaviour
         panel.SetActive(false);
         kol = 0;
         dialog.text = "";
+        StopAllCoroutines();
         qq = false;
         close = false;
     }
@@ -83,6 +84,7 @@ public class robotdialog : MonoBehaviour
             {
                 kol += 1;
                 text = message[kol];
+                StopAllCoroutines();
                 StartCoroutine(TextCoroutine());
             }
 
@@ -111,7 +113,7 @@ public class robotdialog : MonoBehaviour
         }
     }
     /// <summary>
-    /// 0.07 s per letter; a new coroutine is started per line without stopping the previous one.
+    /// 0.07 s per letter; the previous line's coroutine is stopped before each new line.
     /// </summary>
     IEnumerator TextCoroutine()
     {

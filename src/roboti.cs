@@ -58,6 +58,7 @@ public class roboti : MonoBehaviour
         start = false;
         kol = 0;
         dialog.text = "";
+        StopAllCoroutines();
         name.text = "";
         qq = false;
         cool = false;
@@ -103,6 +104,7 @@ public class roboti : MonoBehaviour
                 if (kol == message.Length) return;
                 text = message[kol];
                 robots = names[kol];
+                StopAllCoroutines();
                 StartCoroutine(TextCoroutine());
             }
             // kol 1 plays clip and kol 2 plays clip1, giving each line its own sound.

@@ -148,6 +148,8 @@ namespace UnityEngine
             return new Coroutine();
         }
 
+        internal static void Stop(MonoBehaviour owner) => routines.RemoveAll(r => r.owner == owner);
+
         static IEnumerable<Behaviour> Behaviours() =>
             objects.Where(o => o.activeInHierarchy).SelectMany(o => o.components).OfType<Behaviour>().ToList();
 

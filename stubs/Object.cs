@@ -158,6 +158,8 @@ namespace UnityEngine
         public void Invoke(string methodName, float time) => Host.Schedule(this, methodName, time);
         /// <summary>Runs the routine to its first yield now, and on from there in later frames.</summary>
         public Coroutine StartCoroutine(IEnumerator routine) => Host.Resume(this, routine);
+        /// <summary>Stops every routine this script started; its Invoke calls go on.</summary>
+        public void StopAllCoroutines() => Host.Stop(this);
         public static void print(object message) => Debug.Log(message);
     }
 

@@ -24,10 +24,10 @@ public class DialogTests : GameTest
     public void CutsceneAndInterviewEndInTheSecondScene()
     {
         var intro = Wire<mama>();
-        intro.message = new string[2];
+        intro.message = new[] { null, null, "Бегу!", "Только бы успеть!" };
         var office = Wire<SwitchCam>();
         office.other = intro.gameObject;
-        office.message = new string[6];
+        office.message = new[] { null, null, null, null, null, null, "Спасибо!", "До завтра." };
         var cameras = Enumerable.Range(0, 3).Select(_ => Make<CinemachineStateDrivenCamera>()).ToArray();
         SetSerialized(office, "virtualCameras", cameras);
         Host.Run(5.9f);
@@ -37,6 +37,10 @@ public class DialogTests : GameTest
         Assert.Equal(intro.message[0], intro.dialog.text);
         KeyAndRead(KeyCode.Return);
         Assert.Equal(intro.message[1], intro.dialog.text);
+        Key(KeyCode.Return);
+        Host.Run(0.2f);
+        KeyAndRead(KeyCode.Return);
+        Assert.Equal(intro.message[3], intro.dialog.text);
         Key(KeyCode.Return);
         Key(KeyCode.Return);
         Assert.False(intro.panel.activeSelf);
@@ -60,9 +64,13 @@ public class DialogTests : GameTest
         }
         Assert.Equal(new[] { 1, 6, 7 }, cameras.Select(c => c.Priority));
         Key(KeyCode.Return);
+        Host.Run(0.2f);
+        KeyAndRead(KeyCode.Return);
+        Assert.Equal(office.message[7], office.dialog.text);
+        Key(KeyCode.Return);
         Key(KeyCode.Return);
         Assert.False(office.panel.activeSelf);
-        Assert.Equal(new[] { 1, 8, 7 }, cameras.Select(c => c.Priority));
+        Assert.Equal(new[] { 1, 10, 9 }, cameras.Select(c => c.Priority));
         Host.Run(2.5f);
         Assert.True(office.SwitchPanel.activeSelf);
         Assert.Equal(-1, Host.SceneAsked);
@@ -142,6 +150,29 @@ public class DialogTests : GameTest
         Assert.Equal((0, ""), (npc.kol, npc.dialog.text));
     }
 
+    /// <summary>Return while a line is typed shows the next line alone; leaving mid-line leaves no text.</summary>
+    [Theory]
+    [InlineData(typeof(Dialog), 3)]
+    [InlineData(typeof(DialogWith), 5)]
+    [InlineData(typeof(newDialog), 5)]
+    [InlineData(typeof(otherDialog), 6)]
+    [InlineData(typeof(robotdialog), 3)]
+    public void WalkInDialogsStopTypingMidLine(Type type, int lines)
+    {
+        dynamic npc = Wire(type);
+        npc.message = new string[lines];
+        Host.Frame();
+        Host.Enter(npc.gameObject, player);
+        Host.Run(0.2f);
+        KeyAndRead(KeyCode.Return);
+        Assert.Equal(npc.message[1], npc.dialog.text);
+        Key(KeyCode.Return);
+        Host.Run(0.2f);
+        Host.Exit(npc.gameObject, player);
+        Host.Run(8);
+        Assert.Equal("", npc.dialog.text);
+    }
+
     /// <summary>One-line NPCs: E in the trigger types the line, Return hides it, leaving resets.</summary>
     [Theory]
     [InlineData(typeof(rob1))]
@@ -173,21 +204,36 @@ public class DialogTests : GameTest
         Host.Frame();
         Assert.Equal("", npc.dialog.text);
         Assert.Empty(Host.Drawn);
+
+        Host.Enter(npc.gameObject, player);
+        Key(KeyCode.E);
+        Host.Run(0.2f);
+        Host.Exit(npc.gameObject, player);
+        Host.Enter(npc.gameObject, player);
+        Key(KeyCode.E);
+        Host.Run(0.2f);
+        KeyAndRead(KeyCode.E);
+        Assert.Equal(npc.message[0], npc.dialog.text);
     }
 
     [Fact]
     public void KristiSpeaksOnEAndReturnHidesTheLine()
     {
         var kristi = Wire<KristiSay>();
-        kristi.message = new string[1];
+        kristi.message = new[] { null, "Может, им нравится?", "Вкус есть вкус." };
         Host.Frame();
         Host.Enter(kristi.gameObject, player);
         Host.Frame();
         Assert.Equal(new[] { Prompt }, Host.Drawn);
+        Key(KeyCode.Return);
         KeyAndRead(KeyCode.E);
         Assert.True(kristi.panel.activeSelf);
         Assert.Equal((kristi.message[0], "Алиса"), (kristi.dialog.text, kristi.setName.text));
         Assert.Empty(Host.Drawn);
+        Key(KeyCode.Return);
+        Host.Run(0.2f);
+        KeyAndRead(KeyCode.Return);
+        Assert.Equal(kristi.message[2], kristi.dialog.text);
         Key(KeyCode.Return);
         Assert.False(kristi.panel.activeSelf);
         Host.Exit(kristi.gameObject, player);
@@ -220,6 +266,10 @@ public class DialogTests : GameTest
         KeyAndRead(KeyCode.E);
         Assert.True(robots.panel.activeSelf);
         Assert.Equal((robots.names[0], robots.message[0]), (robots.name.text, robots.dialog.text));
+        Key(KeyCode.Return);
+        Host.Run(0.2f);
+        KeyAndRead(KeyCode.Return);
+        Assert.Equal((robots.names[2], robots.message[2]), (robots.name.text, robots.dialog.text));
     }
 
     [Fact]
