@@ -78,7 +78,7 @@ public class PlayerName : MonoBehaviour
         {
             sound = true;
             // arr[1] is the second line and arr1[1] the text after the first double quote; input
-            // lacking either throws IndexOutOfRangeException.
+            // lacking either fails.
             string[] arr = Name.Split('\n');
             string[] arr1 = Name.Split('"');
             this.Panel.SetActive(false);
@@ -92,19 +92,18 @@ public class PlayerName : MonoBehaviour
             pathToDirectory = c;
             start.WorkingDirectory = pathToDirectory;
             start.FileName = pathToFileString;
-            Process proc = Process.Start(start);
-            // The script gets a fixed 250 ms; textik.txt is read after that whether or not it has
-            // finished.
-            Thread.Sleep(250);
+            using Process proc = Process.Start(start);
+            // textik.txt is read once the script has exited.
+            proc.WaitForExit();
             using (StreamReader reader = new StreamReader("python1/textik.txt"))
             {
                 text11 = reader.ReadToEnd();
             }
             // With "Name: " between the quotes, GetName2 is 6, and later Substring(6) of "Name:
             // Bob" yields "Bob".
-            GetName2 = arr1[1].Length;
+            GetName2 = arr1.Length > 1 ? arr1[1].Length : 0;
             // Success needs non-empty script output and a second line containing input(text).
-            if (text11.Length > 0 && arr[1].Contains("input(text)"))
+            if (text11.Length > 0 && arr.Length > 1 && arr1.Length > 1 && arr[1].Contains("input(text)"))
             {
                 value = true;
                 // Prefills the second field with the quoted text; its length is GetName2.
@@ -128,8 +127,8 @@ public class PlayerName : MonoBehaviour
         else
         {
             sound = true;
-            // Throws if the second field is shorter than the prefilled text.
-            RealName = GetName.Substring(GetName2);
+            // A second field shorter than the prefilled text gives no name.
+            RealName = GetName.Substring(Math.Min(GetName2, GetName.Length));
            
             if (sound)
             {

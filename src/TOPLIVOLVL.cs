@@ -78,8 +78,10 @@ public class TOPLIVOLVL : MonoBehaviour
         // working directory; a missing file throws and nothing after it runs.
         System.IO.StreamReader streamReader = new System.IO.StreamReader("python7/result.txt");
         text1 = streamReader.ReadToEnd();
+        streamReader.Close();
         System.IO.StreamReader streamReader1 = new System.IO.StreamReader("python7/result1.txt");
         text5 = streamReader1.ReadToEnd();
+        streamReader1.Close();
         System.IO.StreamWriter streamWriter = new System.IO.StreamWriter("python7/res1.txt");
         streamWriter.WriteLine(Name);
         streamWriter.Close();

@@ -56,16 +56,16 @@ public class lvl1 : MonoBehaviour
         string workingDirectory = path;
         info.WorkingDirectory = workingDirectory;
         info.FileName = executableFilename;
-        // Starts rab.py and does not wait for it to exit.
-        System.Diagnostics.Process.Start(info);
+        // Starts rab.py; ApplyName waits below for it to exit.
+        using System.Diagnostics.Process process = System.Diagnostics.Process.Start(info);
 
         text1 = "1";
-        // Blocks the main thread for 400 ms to give the script time to write 2.txt, then reads
-        // whatever the file holds.
-        Thread.Sleep(400);
+        // Blocks the main thread until the script exits, so 2.txt holds this run's output.
+        process.WaitForExit();
 
         System.IO.StreamReader reader = new System.IO.StreamReader(@"python6/2.txt");
         text2 = reader.ReadToEnd();
+        reader.Close();
         // Passes if the output contains "1" anywhere, so "10" passes as well.
         if (text2.Contains(text1))
         {

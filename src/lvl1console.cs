@@ -74,14 +74,15 @@ public class lvl1console : MonoBehaviour
         string way = (path); //Какую папку использовать как основную
         start.WorkingDirectory = way; //Перемещаем это в ехешник
         start.FileName = pycode; //Перемещаем это в ехешник
-        Process.Start(start); //Запуск
+        using Process process = Process.Start(start); //Запуск
         System.IO.StreamReader text = new System.IO.StreamReader("python3/res.txt");
         text1 = text.ReadToEnd();
-        // Fixed wait for the script to write 2.txt; if it takes longer, the previous 2.txt content
-        // is compared instead.
-        Thread.Sleep(300);
+        text.Close();
+        // Waits for the script to exit, so 2.txt holds this run's output.
+        process.WaitForExit();
         System.IO.StreamReader streamReader = new System.IO.StreamReader("python3/2.txt");
         text2 = streamReader.ReadToEnd();
+        streamReader.Close();
         sound = true;
         // Passes when the script output contains the expected text anywhere.
         if (text2.Contains(text1))

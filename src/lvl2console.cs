@@ -56,6 +56,7 @@ public class lvl2console : MonoBehaviour
         
         System.IO.StreamReader streamReader = new System.IO.StreamReader("python4/res.txt");
         text1 = streamReader.ReadToEnd();
+        streamReader.Close();
         System.IO.StreamWriter streamWriter = new System.IO.StreamWriter("python4/res1.txt");
         streamWriter.WriteLine(Name);
         streamWriter.Close();

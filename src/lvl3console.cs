@@ -60,6 +60,7 @@ public class lvl3console : MonoBehaviour
         // res.txt is the expected output and is read before the script runs.
         System.IO.StreamReader streamReader = new System.IO.StreamReader("python5/res.txt");
         text1 = streamReader.ReadToEnd();
+        streamReader.Close();
         // Closed before the script starts so it reads the complete answer.
         System.IO.StreamWriter streamWriter = new System.IO.StreamWriter("python5/1.txt");
         streamWriter.WriteLine(Name);
@@ -72,12 +73,13 @@ public class lvl3console : MonoBehaviour
         string way = (path); //Какую папку использовать как основную
         start.WorkingDirectory = way; //Перемещаем это в ехешник
         start.FileName = pycode; //Перемещаем это в ехешник
-        Process.Start(start); //Запуск
-        // Fixed 300 ms wait; slower runs leave the previous 2.txt to be compared.
-        Thread.Sleep(300);
+        using Process process = Process.Start(start); //Запуск
+        // Waits for the script to exit, so 2.txt holds this run's output.
+        process.WaitForExit();
         
         System.IO.StreamReader streamReader1 = new System.IO.StreamReader("python5/2.txt");
         text2 = streamReader1.ReadToEnd();
+        streamReader1.Close();
         sound = true;
         
         // Exact match or containment both pass; an empty res.txt passes everything.

@@ -76,15 +76,18 @@ public class lvl3room1console : MonoBehaviour
         string way = (path); //Какую папку использовать как основную
         start.WorkingDirectory = way; //Перемещаем это в ехешник
         start.FileName = pycode; //Перемещаем это в ехешник
-        Process.Start(start); //Запуск
-        // Fixed 400 ms wait for output.txt; a slower script leaves old output in place.
-        Thread.Sleep(400);
+        using Process process = Process.Start(start); //Запуск
+        // Waits for the script to exit, so output.txt holds this run's output.
+        process.WaitForExit();
         System.IO.StreamReader streamReader1 = new System.IO.StreamReader("lvl3/1/output.txt");
         text2 = streamReader1.ReadToEnd();               
+        streamReader1.Close();
         System.IO.StreamReader streamReader = new System.IO.StreamReader("lvl3/1/res.txt");
         text1 = streamReader.ReadToEnd();
+        streamReader.Close();
         System.IO.StreamReader streamReader2 = new System.IO.StreamReader("lvl3/1/res1.txt");
         text3 = streamReader2.ReadToEnd();
+        streamReader2.Close();
         // Shows the script output to the player whatever the result.
         inputF2.text = text2;
         sound = true;

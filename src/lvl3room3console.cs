@@ -64,16 +64,18 @@ public class lvl3room3console : MonoBehaviour
         // The .py file is started directly, so it runs only if the OS has a handler for that
         // extension.
         startInfo.FileName = currentPath + "/rab.py";
-        Process.Start(startInfo);
-        // Blocks the main thread for 400 ms and then reads the output files. Nothing waits for the
-        // script to exit, so a slower run leaves the previous results in those files.
-        System.Threading.Thread.Sleep(400);
+        using Process process = Process.Start(startInfo);
+        // Blocks the main thread until the script exits, then reads the output files.
+        process.WaitForExit();
         StreamReader wea = new StreamReader(@"lvl3/3/output.txt");
         text2 = wea.ReadToEnd();
+        wea.Close();
         StreamReader rea = new StreamReader(@"lvl3/3/res.txt");
         text1 = rea.ReadToEnd();
+        rea.Close();
         StreamReader reas = new StreamReader(@"lvl3/3/res1.txt");
         text3 = reas.ReadToEnd();
+        reas.Close();
         inputF2.text = text2;
         sound = true;
         // Contains with an empty expected string is always true, so an empty res.txt counts any

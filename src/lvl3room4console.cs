@@ -69,16 +69,18 @@ public class lvl3room4console : MonoBehaviour
         ProcessStartInfo startInfo = new ProcessStartInfo();
         startInfo.WorkingDirectory = currentPath;
         startInfo.FileName = currentPath + "/rab.py";
-        Process.Start(startInfo);
-        // Fixed 400 ms block on the main thread; the script is not awaited, so a slow run leaves
-        // the previous results in the output files.
-        System.Threading.Thread.Sleep(400);
+        using Process process = Process.Start(startInfo);
+        // Blocks the main thread until the script exits, then reads the output files.
+        process.WaitForExit();
         StreamReader wea = new StreamReader(@"lvl3/4/output.txt");
         text2 = wea.ReadToEnd();
+        wea.Close();
         StreamReader rea = new StreamReader(@"lvl3/4/res.txt");
         text1 = rea.ReadToEnd();
+        rea.Close();
         StreamReader reas = new StreamReader(@"lvl3/4/res1.txt");
         text3 = reas.ReadToEnd();
+        reas.Close();
         inputF2.text = text2;
         sound = true;
         // An empty res.txt matches any output, since Contains("") is true.

@@ -61,16 +61,18 @@ public class lvl3room5console : MonoBehaviour
         // The .py file is launched directly, so it needs an OS file association for that
         // extension.
         startInfo.FileName = currentPath + "/rab.py";
-        Process.Start(startInfo);
-        // Freezes the frame for 400 ms and then reads results without waiting for the script, so a
-        // slow run leaves the previous output in place.
-        System.Threading.Thread.Sleep(400);
+        using Process process = Process.Start(startInfo);
+        // Blocks the main thread until the script exits, then reads the output files.
+        process.WaitForExit();
         StreamReader wea = new StreamReader(@"lvl3/5/output.txt");
         text2 = wea.ReadToEnd();
+        wea.Close();
         StreamReader rea = new StreamReader(@"lvl3/5/res.txt");
         text1 = rea.ReadToEnd();
+        rea.Close();
         StreamReader reas = new StreamReader(@"lvl3/5/res1.txt");
         text3 = reas.ReadToEnd();
+        reas.Close();
         inputF2.text = text2;
         sound = true;
         // An empty res.txt makes every output count as correct.

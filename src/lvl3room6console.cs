@@ -60,16 +60,18 @@ public class lvl3room6console : MonoBehaviour
         startInfo.WorkingDirectory = currentPath;
         // Starting a .py file directly depends on the OS file association for that extension.
         startInfo.FileName = currentPath + "/rab.py";
-        Process.Start(startInfo);
-        // A blocking 400 ms wait stands in for waiting on the script; output written later than
-        // that is missed and the previous results are read.
-        System.Threading.Thread.Sleep(400);
+        using Process process = Process.Start(startInfo);
+        // Blocks the main thread until the script exits, then reads the output files.
+        process.WaitForExit();
         StreamReader wea = new StreamReader(@"lvl3/6/output.txt");
         text2 = wea.ReadToEnd();
+        wea.Close();
         StreamReader rea = new StreamReader(@"lvl3/6/res.txt");
         text1 = rea.ReadToEnd();
+        rea.Close();
         StreamReader reas = new StreamReader(@"lvl3/6/res1.txt");
         text3 = reas.ReadToEnd();
+        reas.Close();
         inputF2.text = text2;
         sound = true;
         // Contains("") is true, so an empty res.txt accepts any output.

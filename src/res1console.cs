@@ -67,9 +67,9 @@ public class res1console : MonoBehaviour
             psi.WorkingDirectory = ime;
             psi.FileName = scriptname;
             // Process.Start returns without waiting for the script to finish.
-            Process.Start(psi);
-            // A fixed 300 ms wait on the main thread, so res.txt must be written within it.
-            Thread.Sleep(300);
+            using Process process = Process.Start(psi);
+            // Waits on the main thread for the script to exit, so res.txt holds this run's output.
+            process.WaitForExit();
             StreamReader sr = new StreamReader("ex/res.txt");// результат с консоли
             text1 = "1";
             text2 = sr.ReadToEnd();

@@ -65,9 +65,9 @@ public class res2console : MonoBehaviour
             psi.WorkingDirectory = ime;
             psi.FileName = scriptname;
             // Process.Start returns without waiting for the script.
-            Process.Start(psi);
-            // Blocks the main thread 300 ms; the result must be ready by then.
-            Thread.Sleep(300);
+            using Process process = Process.Start(psi);
+            // Blocks the main thread until the script exits, so res.txt holds this run's output.
+            process.WaitForExit();
             StreamReader sr = new StreamReader("ex2/res.txt");
             text1 = "1";
             text2 = sr.ReadToEnd();

@@ -65,8 +65,8 @@ public class res3console : MonoBehaviour
             psi.WorkingDirectory = ime;
             psi.FileName = scriptname;
             // Returns without waiting for the script to finish.
-            Process.Start(psi);// передача файла с кодом на .py (python)
-            Thread.Sleep(300);// спячка на 0.3 секунды, чтобы все успело прогрузиться и записаться в res.txt
+            using Process process = Process.Start(psi);// передача файла с кодом на .py (python)
+            process.WaitForExit();// ожидание завершения rab.py, чтобы результат успел записаться в res.txt
             StreamReader sr = new StreamReader("ex3/res.txt");//чтение результата выводимого с rab.py
             text1 = "1";//то что мы хотим видеть в результате и сравнивать с результатом
             text2 = sr.ReadToEnd();

@@ -34,13 +34,19 @@ public class ConsoleTests : GameTest
 
         Apply(console, "text = \"Name: \"\nname = input()");
         AssertPassed(console, false);
+        Apply(console, "print(1)");
+        AssertPassed(console, false);
 
-        Apply(console, "text = \"Name: \"\nname = input(text)");
+        Apply(console, "import time; time.sleep(0.5); text = \"Name: \"\nname = input(text)");
         AssertPassed(console, true);
         Assert.Equal("Name: ", console.inputF2.text);
         Assert.True(console.Panel2.activeSelf);
 
-        console.inputF2.text += "Alice";
+        console.inputF2.text = "Al";
+        Host.Frame();
+        console.ApplyName();
+        Assert.Equal("", console.RealName);
+        console.inputF2.text = "Name: Alice";
         Host.Frame();
         console.ApplyName();
         Host.Frame();
@@ -82,7 +88,7 @@ public class ConsoleTests : GameTest
         AssertPassed(console, false);
         Assert.False(console.qq);
 
-        Apply(console, right);
+        Apply(console, "import time\ntime.sleep(0.5)\n" + right);
         AssertPassed(console, true);
         Assert.True(console.qq);
         if (type == typeof(lvl1console) || type == typeof(lvl3console))
@@ -104,7 +110,7 @@ public class ConsoleTests : GameTest
             Apply(console, "print('wrong'); raise Exception(open('res.txt').read())");
             Assert.Same(console.clip1, console.q.clip);
             Assert.Equal("wrong\n", console.inputF2.text);
-            Apply(console, "print(open('res1.txt').read())");
+            Apply(console, "import time; time.sleep(0.5); print(open('res1.txt').read())");
             Assert.Same(console.clip, console.q.clip);
             Assert.True(console.qq);
             if (type == typeof(lvl3room1console) || type == typeof(lvl3room4console))
