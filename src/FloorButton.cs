@@ -38,7 +38,6 @@ public class FloorButton : MonoBehaviour
         Panel.SetActive(false);
         a = false;
         sound = true;
-        getpause = false;
     }
     // Runs every frame while open, so the input field keeps focus.
     if(fl && a && Panel != null)
@@ -53,7 +52,6 @@ public class FloorButton : MonoBehaviour
         }
         else if(fl && !a && Panel != null)
         {
-            getpause = false;
             Panel.SetActive(false); 
             sound = true;
         }
@@ -64,6 +62,13 @@ public class FloorButton : MonoBehaviour
             sound = true;
         }
        
+    }
+
+    void LateUpdate()
+    {
+        // Cleared only after every script's Update, so a pause menu still sees the console open in
+        // the frame whose Esc closes it.
+        if (!a) getpause = false;
     }
     /// <summary>
     /// sound is re-armed only when the panel closes, so the clip plays once per opening.
@@ -89,6 +94,7 @@ public class FloorButton : MonoBehaviour
     public void OnTriggerExit(Collider collision)
   {
     fl = false;
+    a = false;
   }
     /// <summary>
     /// Prompt width is 250 for the open hint and 230 for the close hint.

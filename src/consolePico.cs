@@ -43,7 +43,6 @@ public class consolePico : MonoBehaviour
             Panelpico.SetActive(false);
             Picabu.SetActive(false);
             sound = true;
-            getpause = false;
         }
 
         // Runs every frame while the console is open, so the panel is re-shown and the field
@@ -67,7 +66,6 @@ public class consolePico : MonoBehaviour
             if (Panel != null)
             {
                 Panel.SetActive(false);
-                getpause = false;
             }
             
         }
@@ -80,8 +78,15 @@ public class consolePico : MonoBehaviour
 
     }
 
+    void LateUpdate()
+    {
+        // Cleared only after every script's Update, so a pause menu still sees the console open in
+        // the frame whose Esc closes it.
+        if (!a) getpause = false;
+    }
+
     /// <summary>
-    /// Plays only on the first call after sound is rearmed, which only Escape does here.
+    /// Plays only on the first call after sound is rearmed, which Escape and leaving do here.
     /// </summary>
     private void PlaySound()
     {
@@ -105,6 +110,8 @@ public class consolePico : MonoBehaviour
     public void OnTriggerExit(Collider collision)
     {
         fl = false;
+        a = false;
+        sound = true;
     }
 
     void OnGUI()

@@ -39,7 +39,6 @@ public class floor2 : MonoBehaviour
             Panel.SetActive(false);
             a = false;
             sound = true;
-            getpause = false;
         }
         if (fl==true && a==true && Panel!=null)
         {
@@ -55,7 +54,6 @@ public class floor2 : MonoBehaviour
         else if(fl == true && a == false && Panel != null)
         {
             // Unlike the other panels, closing also re-arms the open sound here.
-            getpause = false;
             Panel.SetActive(false);
             sound = true;
         }
@@ -65,6 +63,13 @@ public class floor2 : MonoBehaviour
             Panel.SetActive(false);
             sound = true;
         }
+    }
+
+    void LateUpdate()
+    {
+        // Cleared only after every script's Update, so a pause menu still sees the console open in
+        // the frame whose Esc closes it.
+        if (!a) getpause = false;
     }
 
     /// <summary>
@@ -89,6 +94,7 @@ public class floor2 : MonoBehaviour
     public void OnTriggerExit(Collider collision)
     {
         fl = false;
+        a = false;
     }
 
     private void OnGUI()

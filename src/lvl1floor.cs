@@ -39,7 +39,6 @@ public class lvl1floor : MonoBehaviour
         {
             Panel.SetActive(false);
             a = false;
-            getpause = false;
             // Re-arms the open sound so the next opening plays it again.
             sound = true;
         }
@@ -59,13 +58,19 @@ public class lvl1floor : MonoBehaviour
         else if(fl == true && a == false && Panel != null)
         {
             Panel.SetActive(false);
-            getpause = false;
         }
         else if(fl == false)
         {
             Panel.SetActive(false);
             getpause = false;
         }
+    }
+
+    void LateUpdate()
+    {
+        // Cleared only after every script's Update, so a pause menu still sees the console open in
+        // the frame whose Esc closes it.
+        if (!a) getpause = false;
     }
 
     void PlaySound()
@@ -90,6 +95,8 @@ public class lvl1floor : MonoBehaviour
     public void OnTriggerExit(Collider collision)
     {
         fl = false;
+        a = false;
+        sound = true;
     }
 
     private void OnGUI()

@@ -39,7 +39,6 @@ public class lvl2floor : MonoBehaviour
             Panel.SetActive(false);
             a = false;
             sound = true;
-            getpause = false;
         }
 
         // Repeats every frame while open, and PlaySound keeps the clip to once per opening.
@@ -62,7 +61,6 @@ public class lvl2floor : MonoBehaviour
             if (Panel != null)
             {
                 Panel.SetActive(false);
-                getpause = false;
                 // Unlike consolePico, this branch and the one below also rearm the sound.
                 sound = true;
             }
@@ -74,6 +72,13 @@ public class lvl2floor : MonoBehaviour
             getpause = false;
         }
 
+    }
+
+    void LateUpdate()
+    {
+        // Cleared only after every script's Update, so a pause menu still sees the console open in
+        // the frame whose Esc closes it.
+        if (!a) getpause = false;
     }
     /// <summary>
     /// Plays only if sound was rearmed since the last play.
@@ -99,6 +104,7 @@ public class lvl2floor : MonoBehaviour
     public void OnTriggerExit(Collider collision)
     {
         fl = false;
+        a = false;
     }
 
     void OnGUI()

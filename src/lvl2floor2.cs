@@ -39,7 +39,6 @@ public class lvl2floor2 : MonoBehaviour
             Panel.SetActive(false);
             a = false;
             sound = true;
-            getpause = false;
         }
         // While a is set the panel is shown every frame and the open sound plays once.
         if (fl==true && a==true && Panel!=null)
@@ -56,7 +55,6 @@ public class lvl2floor2 : MonoBehaviour
         }
         else if(fl == true && a == false && Panel != null)
         {
-            getpause = false;
             Panel.SetActive(false);
         }
         else if(fl == false)
@@ -64,6 +62,13 @@ public class lvl2floor2 : MonoBehaviour
             getpause = false;
             Panel.SetActive(false);
         }
+    }
+
+    void LateUpdate()
+    {
+        // Cleared only after every script's Update, so a pause menu still sees the console open in
+        // the frame whose Esc closes it.
+        if (!a) getpause = false;
     }
 
     /// <summary>
@@ -88,6 +93,8 @@ public class lvl2floor2 : MonoBehaviour
     public void OnTriggerExit(Collider collision)
     {
         fl = false;
+        a = false;
+        sound = true;
     }
 
     private void OnGUI()

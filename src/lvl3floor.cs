@@ -38,7 +38,6 @@ public class lvl3floor : MonoBehaviour
             Panel.SetActive(false);
             a = false;
             sound = true;
-            getpause = false;
         }
         // Runs every frame while a is set; PlaySound only sounds on the first of these frames.
         if (fl==true && a==true && Panel!=null)
@@ -56,13 +55,19 @@ public class lvl3floor : MonoBehaviour
         else if(fl == true && a == false && Panel != null)
         {
             Panel.SetActive(false);
-            getpause = false;
         }
         else if(fl == false)
         {
             Panel.SetActive(false);
             getpause = false;
         }
+    }
+
+    void LateUpdate()
+    {
+        // Cleared only after every script's Update, so a pause menu still sees the console open in
+        // the frame whose Esc closes it.
+        if (!a) getpause = false;
     }
 
     void PlaySound()
@@ -87,6 +92,8 @@ public class lvl3floor : MonoBehaviour
     public void OnTriggerExit(Collider collision)
     {
         fl = false;
+        a = false;
+        sound = true;
     }
 
     private void OnGUI()

@@ -36,7 +36,6 @@ public class lvl3room1floor : MonoBehaviour
             Panel.SetActive(false);
             a = false;
             sound = true;
-            getpause = false;
         }
         // While a is set the panel stays open and the sound plays only once.
         if (fl==true && a==true && Panel!=null)
@@ -54,13 +53,19 @@ public class lvl3room1floor : MonoBehaviour
         else if(fl == true && a == false && Panel != null)
         {
             Panel.SetActive(false);
-            getpause = false;
         }
         else if(fl == false)
         {
             Panel.SetActive(false);
             getpause = false;
         }
+    }
+
+    void LateUpdate()
+    {
+        // Cleared only after every script's Update, so a pause menu still sees the console open in
+        // the frame whose Esc closes it.
+        if (!a) getpause = false;
     }
 
     void PlaySound()
@@ -85,6 +90,8 @@ public class lvl3room1floor : MonoBehaviour
     public void OnTriggerExit(Collider collision)
     {
         fl = false;
+        a = false;
+        sound = true;
     }
 
     private void OnGUI()

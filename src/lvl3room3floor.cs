@@ -37,7 +37,6 @@ public class lvl3room3floor : MonoBehaviour
         {
             Panel.SetActive(false);
             a = false;
-            getpause = false;
             sound = true;
         }
         // Runs every frame while open and keeps re-focusing the input field, so typing never loses
@@ -57,7 +56,6 @@ public class lvl3room3floor : MonoBehaviour
         else if (fl == true && a == false && Panel != null)
         {
             Panel.SetActive(false);
-            getpause = false;
         }
         else if (fl == false)
         {
@@ -67,6 +65,13 @@ public class lvl3room3floor : MonoBehaviour
             getpause = false;
         }
 
+    }
+
+    void LateUpdate()
+    {
+        // Cleared only after every script's Update, so a pause menu still sees the console open in
+        // the frame whose Esc closes it.
+        if (!a) getpause = false;
     }
     void PlaySound()
     {
@@ -88,6 +93,8 @@ public class lvl3room3floor : MonoBehaviour
     public void OnTriggerExit(Collider collision)
     {
         fl = false;
+        a = false;
+        sound = true;
     }
     void OnGUI()
     {

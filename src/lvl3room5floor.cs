@@ -37,7 +37,6 @@ public class lvl3room5floor : MonoBehaviour
             Panel.SetActive(false);
             a = false;
             sound = true;
-            getpause = false;
         }
         // Focus is forced back into the input every frame while open.
         if (fl == true && a == true && Panel != null)
@@ -55,7 +54,6 @@ public class lvl3room5floor : MonoBehaviour
         else if (fl == true && a == false && Panel != null)
         {
             Panel.SetActive(false);
-            getpause = false;
         }
         else if (fl == false)
         {
@@ -66,9 +64,16 @@ public class lvl3room5floor : MonoBehaviour
         }
 
     }
+
+    void LateUpdate()
+    {
+        // Cleared only after every script's Update, so a pause menu still sees the console open in
+        // the frame whose Esc closes it.
+        if (!a) getpause = false;
+    }
     void PlaySound()
     {
-        // One sound per opening; Esc re-arms it.
+        // One sound per opening; Esc and leaving re-arm it.
         if (sound == true)
         {
             q.clip = clip;
@@ -86,6 +91,8 @@ public class lvl3room5floor : MonoBehaviour
     public void OnTriggerExit(Collider collision)
     {
         fl = false;
+        a = false;
+        sound = true;
     }
     void OnGUI()
     {

@@ -37,7 +37,6 @@ public class lvl3room6floor : MonoBehaviour
             Panel.SetActive(false);
             a = false;
             sound = true;
-            getpause = false;
         }
         // The input field is re-activated every frame so it keeps focus while the panel is open.
         if (fl == true && a == true && Panel != null)
@@ -55,7 +54,6 @@ public class lvl3room6floor : MonoBehaviour
         else if (fl == true && a == false && Panel != null)
         {
             Panel.SetActive(false);
-            getpause = false;
         }
         else if (fl == false)
         {
@@ -65,6 +63,13 @@ public class lvl3room6floor : MonoBehaviour
             getpause = false;
         }
 
+    }
+
+    void LateUpdate()
+    {
+        // Cleared only after every script's Update, so a pause menu still sees the console open in
+        // the frame whose Esc closes it.
+        if (!a) getpause = false;
     }
     void PlaySound()
     {
@@ -86,6 +91,8 @@ public class lvl3room6floor : MonoBehaviour
     public void OnTriggerExit(Collider collision)
     {
         fl = false;
+        a = false;
+        sound = true;
     }
     void OnGUI()
     {

@@ -33,7 +33,6 @@ public class res3floor : MonoBehaviour
     {
         Panel.SetActive(false);
         a = false;
-        getpause = false;
         sound = true;
     }
     // Runs every frame while open, so the input field keeps focus.
@@ -50,7 +49,6 @@ public class res3floor : MonoBehaviour
         else if(fl && !a && Panel != null)
         {
             Panel.SetActive(false);
-            getpause = false;
         }
         else if(!fl)
         {
@@ -58,8 +56,15 @@ public class res3floor : MonoBehaviour
             getpause = false;
         }
     }
+
+    void LateUpdate()
+    {
+        // Cleared only after every script's Update, so a pause menu still sees the console open in
+        // the frame whose Esc closes it.
+        if (!a) getpause = false;
+    }
     /// <summary>
-    /// sound is re-armed only on Esc, so the clip plays once per opening.
+    /// sound is re-armed on Esc and on leaving, so the clip plays once per opening.
     /// </summary>
     void PlaySound()
     {
@@ -79,6 +84,8 @@ public class res3floor : MonoBehaviour
     public void OnTriggerExit(Collider collision)//декативация действия при выходе из тригг. зоны
   {
     fl = false;
+    a = false;
+    sound = true;
   }
     private void OnGUI()
     {

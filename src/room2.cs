@@ -72,6 +72,7 @@ public class room2 : MonoBehaviour
                 {
                     
                     value = true;
+                    real = false;
                     if (sound == true)
                     {
                         q.clip = clip;
@@ -83,7 +84,7 @@ public class room2 : MonoBehaviour
             }
             
         }
-        else if (real) //звук
+        if (real) //звук
         {
             q.clip = clip1;
             q.Play();

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -38,6 +39,15 @@ public class FloorTests : GameTest
         dynamic floor = Wire(floorType);
         if (consoleType != null) floor.playerName = Console(consoleType);
         var player = new GameObject("Player");
+        // The pause menu that lists the floor, updated after it, finds it in every slot; the other
+        // floors it lists stand beside it, switched off.
+        foreach (var other in floorType.Assembly.GetTypes().Where(t => t.GetField("getpause") != null && t != floorType))
+            ((Behaviour)Add(floor.gameObject, other)).enabled = false;
+        dynamic pause = Wire(floorType.Name.StartsWith("lvl3room") ? typeof(pause3)
+            : floorType == typeof(FloorButton) || floorType == typeof(floor2) ? typeof(pauseModa) : typeof(pause2));
+        pause.panel.SetActive(false);
+        foreach (var slot in ((object)pause).GetType().GetFields())
+            if (slot.Name.StartsWith("con")) slot.SetValue(pause, floor.gameObject);
         Host.Frame();
         Host.Enter(floor.gameObject, player);
         Host.Run(0.1f);
@@ -53,6 +63,7 @@ public class FloorTests : GameTest
         Host.Press(KeyCode.Escape);
         Host.Frame();
         Assert.False(floor.Panel.activeSelf || floor.getpause);
+        Assert.False(pause.panel.activeSelf);
         if (floor is consolePico pico) Assert.False(pico.Panelpico.activeSelf || pico.Picabu.activeSelf);
 
         Key(KeyCode.E);
