@@ -16,7 +16,7 @@ public class DragAndDrop : MonoBehaviour, IBeginDragHandler, IEndDragHandler, ID
     public void OnBeginDrag(PointerEventData eventData)
     {
         // Raycasts are turned off during the drag so objects under the pointer receive the drop.
-        image.color = new Color(0f, 255f, 200f, 0.7f);
+        image.color = new Color(0f, 1f, 200f / 255f, 0.7f);
 
         image.raycastTarget = false;
         

@@ -21,8 +21,8 @@ public class NewScene : MonoBehaviour
     {
         pan.SetActive(true);
 
-        // Queued on every stay step, so LoadScene can run several times before the scene changes.
-        Invoke("LoadScene", 1);
+        // Queued once, though the stay fires every step, so LoadScene runs once.
+        if (!IsInvoking("LoadScene")) Invoke("LoadScene", 1);
     }
 
     // Update is called once per frame

@@ -20,9 +20,9 @@ public class get4lvl : MonoBehaviour
     public void OnTriggerStay(Collider collision)
     {
         pan.SetActive(true);
-        // OnTriggerStay fires every physics step, so a new Invoke is queued each step while the
-        // player stays; LoadScene may run more than once.
-        Invoke("LoadScene", 1);
+        // OnTriggerStay fires every physics step, but LoadScene is queued only while none is, so it
+        // runs once.
+        if (!IsInvoking("LoadScene")) Invoke("LoadScene", 1);
     }
 
     // Update is called once per frame

@@ -117,6 +117,8 @@ public class vika : MonoBehaviour
     /// </summary>
     public void AnswerBttns(int ind)
     {
+        // Once every question is answered, the buttons count nothing more.
+        if (qList.Count == 0) return;
         if(answersText[ind].text == crntQ.answers[0])
         {
             StartCoroutine(trueOrFalse(true));

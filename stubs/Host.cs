@@ -137,6 +137,9 @@ namespace UnityEngine
         internal static void Schedule(MonoBehaviour owner, string method, float seconds) =>
             invokes.Add((Time.time + seconds, frame, owner, method));
 
+        internal static bool Scheduled(MonoBehaviour owner, string method) =>
+            invokes.Any(i => i.owner == owner && i.method == method);
+
         internal static Coroutine Resume(MonoBehaviour owner, IEnumerator routine)
         {
             try

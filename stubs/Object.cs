@@ -156,6 +156,7 @@ namespace UnityEngine
     {
         /// <summary>Calls the named method of this script after time seconds of game time.</summary>
         public void Invoke(string methodName, float time) => Host.Schedule(this, methodName, time);
+        public bool IsInvoking(string methodName) => Host.Scheduled(this, methodName);
         /// <summary>Runs the routine to its first yield now, and on from there in later frames.</summary>
         public Coroutine StartCoroutine(IEnumerator routine) => Host.Resume(this, routine);
         /// <summary>Stops every routine this script started; its Invoke calls go on.</summary>

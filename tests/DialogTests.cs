@@ -303,5 +303,8 @@ public class DialogTests : GameTest
         Assert.Equal((12, 1, "12"), (quiz.verno, quiz.neVerno, quiz.s4et.text));
         Assert.True(quiz.pobeda.activeSelf);
         Assert.False(quiz.Panel.activeSelf);
+        quiz.AnswerBttns(Answer(false));
+        quiz.AnswerBttns(Answer(false));
+        Assert.Equal((12, 2), (quiz.verno, quiz.neVerno));
     }
 }
