@@ -116,13 +116,15 @@ public class DialogTests : GameTest
         Assert.True(infinity.text.activeSelf);
     }
 
+    /// <summary>Dialogs that open as the player walks in, with the number of lines each has.</summary>
+    public static readonly TheoryData<Type, int> WalkInDialogs = new()
+    {
+        { typeof(Dialog), 3 }, { typeof(DialogWith), 5 }, { typeof(newDialog), 5 }, { typeof(otherDialog), 6 }, { typeof(robotdialog), 3 },
+    };
+
     /// <summary>Dialogs that open as the player walks in and step on with Return.</summary>
     [Theory]
-    [InlineData(typeof(Dialog), 3)]
-    [InlineData(typeof(DialogWith), 5)]
-    [InlineData(typeof(newDialog), 5)]
-    [InlineData(typeof(otherDialog), 6)]
-    [InlineData(typeof(robotdialog), 3)]
+    [MemberData(nameof(WalkInDialogs))]
     public void WalkInDialogsTypeEachLineAndCloseOnce(Type type, int lines)
     {
         dynamic npc = Wire(type);
@@ -152,11 +154,7 @@ public class DialogTests : GameTest
 
     /// <summary>Return while a line is typed shows the next line alone; leaving mid-line leaves no text.</summary>
     [Theory]
-    [InlineData(typeof(Dialog), 3)]
-    [InlineData(typeof(DialogWith), 5)]
-    [InlineData(typeof(newDialog), 5)]
-    [InlineData(typeof(otherDialog), 6)]
-    [InlineData(typeof(robotdialog), 3)]
+    [MemberData(nameof(WalkInDialogs))]
     public void WalkInDialogsStopTypingMidLine(Type type, int lines)
     {
         dynamic npc = Wire(type);
