@@ -10,7 +10,7 @@ public class PicoMove : MonoBehaviour
     public Transform[] point;
     public GameObject mq;
     public int i;
-    private bool fl = true;
+    private bool greet = true;
     private string message = "пИкО!";
     public AudioClip clip;
     public AudioSource q;
@@ -86,9 +86,9 @@ public class PicoMove : MonoBehaviour
             else
             {
                 
-                // The message appears only once, because fl is never reset; the panel hides after
-                // 4 s.
-                if (fl)
+                // The message appears only once, because greet is never reset; the panel hides
+                // after 4 s.
+                if (greet)
                 {
                     panel.SetActive(true);
                     if (sound)
@@ -99,7 +99,7 @@ public class PicoMove : MonoBehaviour
                     }
                     
                     StartCoroutine(TextCoroutine());
-                    fl = false;
+                    greet = false;
                     Invoke("HidePanel", 4f);
                 }
                 if (speed == -6)

@@ -15,10 +15,10 @@ public class beh1 : MonoBehaviour
     {
         Invoke("gg",1f);//продвижение врага на 2 уровне
     }
-    bool qq;
+    bool started;
     void Update()
     {
-        if(qq)
+        if(started)
         {
             // Within 1 unit the waypoint counts as reached; movement is 4 units per second.
             if(Vector3.Distance(point[i].position,transform.position) > 1f)
@@ -40,6 +40,6 @@ public class beh1 : MonoBehaviour
     }
     void gg()
   {
-    qq = true;
+    started = true;
   }
 }

@@ -6,13 +6,13 @@ using UnityEngine;
 public class doors : MonoBehaviour
 {
     public ItemType type;
-    bool fl = false;
+    bool open = false;
     public void Interaction(){
         if(type == ItemType.OpenDoors){
             // open and close are always set to opposite values.
-            fl = !fl;
-            GetComponentInParent<Animator>().SetBool("open",fl);
-            GetComponentInParent<Animator>().SetBool("close",!fl);
+            open = !open;
+            GetComponentInParent<Animator>().SetBool("open",open);
+            GetComponentInParent<Animator>().SetBool("close",!open);
         }
         if(type == ItemType.Test){
             Destroy(this.gameObject);

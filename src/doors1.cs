@@ -6,13 +6,13 @@ using UnityEngine;
 public class doors1 : MonoBehaviour
 {
     public ItemType1 type;
-    bool fl = false;
+    bool open = false;
     public void Interaction1(){
         if(type == ItemType1.OpenDoors){
             // open1 and close1 are always set to opposite values.
-            fl = !fl;
-            GetComponentInParent<Animator>().SetBool("open1",fl);
-            GetComponentInParent<Animator>().SetBool("close1",!fl);
+            open = !open;
+            GetComponentInParent<Animator>().SetBool("open1",open);
+            GetComponentInParent<Animator>().SetBool("close1",!open);
         }
         if(type == ItemType1.Test){
             Destroy(this.gameObject);
