@@ -8,7 +8,7 @@ public class Dialog : MonoBehaviour
     public string[] message;
     public int kol;
     bool sound = true;
-    bool fl = true;
+    bool firstEntry = true;
     public bool start;
     public string text;
     
@@ -28,13 +28,13 @@ public class Dialog : MonoBehaviour
     {
         panel.SetActive(true);
         // Every entry resets text to the first line, but typing starts only on the first entry
-        // because fl is never set back to true.
+        // because firstEntry is never set back to true.
         text = message[0];
-        if (fl)
+        if (firstEntry)
         {
             sound = true;
             StartCoroutine(TextCoroutine());
-            fl = false;
+            firstEntry = false;
             if (sound) 
             {
                 q.clip = clip;

@@ -115,8 +115,7 @@ public void OnTriggerExit(Collider collision)
     }
     IEnumerator TextCoroutine()
     {
-        string mas = text;
-        foreach (char sym in mas)
+        foreach (char sym in text)
         {
             dialog.text += sym;
             yield return new WaitForSeconds(0.07f);

@@ -9,7 +9,7 @@ public class ETO : MonoBehaviour
     public Animator anime1;
     public Animator anime2;
 
-    bool fl = true;
+    bool firstEntry = true;
 
     public AudioClip clip;
     public AudioSource q;
@@ -17,14 +17,14 @@ public class ETO : MonoBehaviour
 
     public void OnTriggerEnter(Collider collision)
     {
-        if (fl)
+        if (firstEntry)
         {
             menu.SetActive(true);
             Invoke("Real", 3);
             anime1.SetBool("fl", true);
             anime2.SetBool("open", true);
             // Cleared so that repeat entries into the trigger do nothing.
-            fl = false;
+            firstEntry = false;
             if (sound == true)
             {
                 q.clip = clip;

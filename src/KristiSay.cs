@@ -16,9 +16,9 @@ public class KristiSay : MonoBehaviour
     public int kol;
     public bool start;
     public string text;
-    string name;
+    string speaker;
     public GameObject bl;
-    private bool qq;
+    private bool prompting;
     void Start()
     {
         // Start overwrites the first Inspector entry, so message needs at least one element.
@@ -31,11 +31,11 @@ public class KristiSay : MonoBehaviour
     /// </summary>
     public void OnTriggerEnter(Collider collision)
     {
-        name = "Алиса";
-        setName.text = name;
+        speaker = "Алиса";
+        setName.text = speaker;
         text = message[0];
         start = true;
-        qq = true;
+        prompting = true;
     }
 
      
@@ -50,19 +50,19 @@ public class KristiSay : MonoBehaviour
         kol = 0;
         dialog.text = "";
         StopAllCoroutines();
-        qq = false;
+        prompting = false;
     }
 
     void Update()
     {
-        if (Input.GetKeyDown(KeyCode.E)&&qq)
+        if (Input.GetKeyDown(KeyCode.E)&&prompting)
         {
-            qq = false;
+            prompting = false;
             panel.SetActive(true);
             StartCoroutine(TextCoroutine());
            
         }
-        if (Input.GetKeyDown(KeyCode.Return)&& start && !qq)
+        if (Input.GetKeyDown(KeyCode.Return)&& start && !prompting)
         {
             if(kol<message.Length-1){
                 dialog.text = "";
@@ -98,7 +98,7 @@ public class KristiSay : MonoBehaviour
 
     private void OnGUI()
     {
-        if (qq)
+        if (prompting)
         {
             GUI.TextField(new Rect(10, 10, 205, 20), "Нажмите E для взаимодействия");
         }

@@ -33,13 +33,13 @@ public class SwitchCam : MonoBehaviour
         
         
     }
-    bool kuku;
+    bool interviewing;
     public GameObject SwitchPanel;
-    bool mm = true;
+    bool switchCameras = true;
     public GameObject panel;
     public TMP_Text dialog;
     public TMP_Text name;
-    private bool flag = true;
+    private bool interviewPending = true;
     public string[] message;
     public int kol;
     public string text;
@@ -49,18 +49,18 @@ public class SwitchCam : MonoBehaviour
     {
         // Polled every frame from mama, so nothing here starts before the cutscene has ended.
         qq = other.GetComponent<mama>().GetMove;
-        if(qq && Input.GetKeyDown(KeyCode.Return) && mm)
+        if(qq && Input.GetKeyDown(KeyCode.Return) && switchCameras)
             {
                GetSwitch();
             }
     
-        // flag makes the interview dialog start once, 2 s after GetMove turns true.
-        if(qq && flag)
+        // interviewPending makes the interview dialog start once, 2 s after GetMove turns true.
+        if(qq && interviewPending)
         {
-            flag = false;
+            interviewPending = false;
             Invoke("GetSay",2f);
         }
-        if(Input.GetKeyDown(KeyCode.Return) && kuku)
+        if(Input.GetKeyDown(KeyCode.Return) && interviewing)
             {
                 // Speaker label alternates by kol: odd is the player, even is the interviewer.
                 if(kol % 2 == 1)
@@ -79,7 +79,7 @@ public class SwitchCam : MonoBehaviour
                 // after 2 s.
                 if(kol == message.Length-1)
                 {   panel.SetActive(false); 
-                    mm = false;
+                    switchCameras = false;
                     Invoke("SwitchScene", 2f);
                 }
                 // On the last line kol steps to message.Length, so the closing branch runs once only,
@@ -126,21 +126,20 @@ public class SwitchCam : MonoBehaviour
     public void GetSay()
     {
         text = message[0];
-        kuku = true;
+        interviewing = true;
         panel.SetActive(true);
         StartCoroutine(TextCoroutine());
     }
     void GetBool()
     {
-        flag = true;
+        interviewPending = true;
     }
     /// <summary>
     /// Appends one character every 0.07 s to whatever dialog already shows.
     /// </summary>
     IEnumerator TextCoroutine()
     {
-        string mas = text;
-        foreach (char sym in mas)
+        foreach (char sym in text)
         {
             dialog.text += sym;
             yield return new WaitForSeconds(0.07f);

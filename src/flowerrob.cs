@@ -17,7 +17,7 @@ public class flowerrob : MonoBehaviour
     public int kol;
     public bool start;
     public string text;
-    bool qq;
+    bool inside;
     public AudioClip clip;//дает доступ к аудиофайлу (в данном случае звуки нажатия на "е")
     public AudioSource q;//играет файлы
     // Start is called before the first frame update
@@ -32,7 +32,7 @@ public void OnTriggerEnter(Collider collision)
 {
     text = message[0];
     start = true;
-    qq = true;
+    inside = true;
 }
 /// <summary>
 /// Leaving resets the text and hides the prompt.
@@ -44,21 +44,20 @@ public void OnTriggerExit(Collider collision)
     kol = 0;
     dialog.text = "";
     StopAllCoroutines();
-    qq = false;
+    inside = false;
 }
 private void OnGUI()
     {
-        if(qq)
+        if(inside)
         {
-            string message = "Нажмите E для взаимодействия";
-            GUI.TextField(new Rect(10, 10, 205, 20), message);
+            GUI.TextField(new Rect(10, 10, 205, 20), "Нажмите E для взаимодействия");
         }
     }
     // Update is called once per frame
     void Update()
     {
         // Each E press stops any typing still running and types the line again from the start.
-        if(Input.GetKeyDown(KeyCode.E) && qq)
+        if(Input.GetKeyDown(KeyCode.E) && inside)
             {
                  sound = true;
                  if (sound)
@@ -67,7 +66,7 @@ private void OnGUI()
                         q.Play();
                         sound = false;
                     }
-                 qq = true;
+                 inside = true;
                 panel.SetActive(true);
                 StopAllCoroutines();
                 dialog.text = "";
@@ -75,7 +74,7 @@ private void OnGUI()
 
             }
         // Return clears and hides, and stops the typing.
-        if(Input.GetKeyDown(KeyCode.Return) && qq)
+        if(Input.GetKeyDown(KeyCode.Return) && inside)
             {
                 dialog.text = "";
                 StopAllCoroutines();
@@ -84,8 +83,7 @@ private void OnGUI()
     }
     IEnumerator TextCoroutine()
     {
-        string mas = text;
-        foreach (char sym in mas)
+        foreach (char sym in text)
         {
             dialog.text += sym;
             yield return new WaitForSeconds(0.07f);

@@ -14,7 +14,7 @@ public class mama : MonoBehaviour
     public Animator anime;
     public int kol;
     public string text;
-    bool qq;
+    bool talking;
     public GameObject oldUnity;
     public GameObject oldUnity1;
     public GameObject oldUnity2;
@@ -87,16 +87,16 @@ public class mama : MonoBehaviour
    public void GetSay()
     {
         text = message[0];
-        qq = true;
+        talking = true;
         panel.SetActive(true);
         StartCoroutine(TextCoroutine());
     }
     // Update is called once per frame
     void Update()
     {
-        // qq stays false until GetSay runs 6 seconds after Start, so Return does nothing before
-        // that.
-        if(Input.GetKeyDown(KeyCode.Return) && qq)
+        // talking stays false until GetSay runs 6 seconds after Start, so Return does nothing
+        // before that.
+        if(Input.GetKeyDown(KeyCode.Return) && talking)
             {   
                 // The screen is cleared only before a next line; the last line stays until the
                 // panel hides.
@@ -129,8 +129,7 @@ public class mama : MonoBehaviour
     /// </summary>
     IEnumerator TextCoroutine()
     {
-        string mas = text;
-        foreach (char sym in mas)
+        foreach (char sym in text)
         {
             dialog.text += sym;
             yield return new WaitForSeconds(0.07f);

@@ -33,16 +33,16 @@ public class newDialog : MonoBehaviour
         message[4] = "Почини его, иначе мы не сможем обучать новых сотрудников нашей компании. ВПЕРЁД!!!";
         panel.SetActive(false);
     }
-    bool qq = true;
+    bool showOnEntry = true;
     /// <summary>
-    /// cancel is set on every entry, and exit re-arms qq, so re-entering shows the panel and
-    /// starts again at kol 0.
+    /// cancel is set on every entry, and exit re-arms showOnEntry, so re-entering shows the panel
+    /// and starts again at kol 0.
     /// </summary>
     public void OnTriggerEnter(Collider collision)
     {
         text = message[0];
         cancel = true;
-        if (qq == true)
+        if (showOnEntry == true)
         {
             sound = true;
             panel.SetActive(true);
@@ -64,7 +64,7 @@ public class newDialog : MonoBehaviour
         kol = 0;
         dialog.text = "";
         StopAllCoroutines();
-        qq = true;
+        showOnEntry = true;
         cancel = false;
     }
     bool sound = true;

@@ -33,16 +33,16 @@ public class otherDialog : MonoBehaviour
         panel.SetActive(false);
     }
 
-    bool qq = true;
+    bool showOnEntry = true;
     /// <summary>
-    /// Only the first entry shows the panel, because exit clears qq for good. Later entries still
-    /// re-enable Enter through cancel.
+    /// Only the first entry shows the panel, because exit clears showOnEntry for good. Later entries
+    /// still re-enable Enter through cancel.
     /// </summary>
     public void OnTriggerEnter(Collider collision)
     {
         text = message[0];
         cancel = true;
-        if (qq == true)
+        if (showOnEntry == true)
         {
             sound = true;
             panel.SetActive(true);
@@ -64,7 +64,7 @@ public class otherDialog : MonoBehaviour
         kol = 0;
         dialog.text = "";
         StopAllCoroutines();
-        qq = false;
+        showOnEntry = false;
         cancel = false;
     }
     bool sound = true;

@@ -13,7 +13,7 @@ public class rob1 : MonoBehaviour
     public int kol;
     public bool start;
     public string text;
-    bool qq;
+    bool prompting;
     public AudioClip clip;
     public AudioSource q;
     void Start()
@@ -23,13 +23,13 @@ public class rob1 : MonoBehaviour
         panel.SetActive(false);
     }
     /// <summary>
-    /// qq allows one E per entry; it is cleared on E and on exit.
+    /// prompting allows one E per entry; it is cleared on E and on exit.
     /// </summary>
     public void OnTriggerEnter(Collider collision)
     {
         text = message[0];
         start = true;
-        qq = true;
+        prompting = true;
     }
     public void OnTriggerExit(Collider collision)
     {
@@ -38,12 +38,12 @@ public class rob1 : MonoBehaviour
         kol = 0;
         dialog.text = "";
         StopAllCoroutines();
-        qq = false;
+        prompting = false;
     }
     bool sound = true;
     void Update()
     {
-        if (Input.GetKeyDown(KeyCode.E) && qq == true)
+        if (Input.GetKeyDown(KeyCode.E) && prompting == true)
         {
             // sound is set just before it is tested, so the clip plays on every accepted E.
             sound = true;
@@ -53,7 +53,7 @@ public class rob1 : MonoBehaviour
                 q.Play();
                 sound = false;
             }
-            qq = false;
+            prompting = false;
             panel.SetActive(true);
             StartCoroutine(TextCoroutine());
         }
@@ -81,7 +81,7 @@ public class rob1 : MonoBehaviour
     /// </summary>
     void OnGUI()
     {
-        if (qq == true)
+        if (prompting == true)
         {
             GUI.TextField(new Rect(10, 10, 205, 20), "Нажмите E для взаимодействия");
         }

@@ -13,7 +13,7 @@ public class rob2 : MonoBehaviour
     public int kol;
     public bool start;
     public string text;
-    bool qq;
+    bool prompting;
     public AudioClip clip;
     public AudioSource q;
     void Start()
@@ -23,13 +23,13 @@ public class rob2 : MonoBehaviour
         panel.SetActive(false);
     }
     /// <summary>
-    /// Entering re-arms qq, so E works once per visit.
+    /// Entering re-arms prompting, so E works once per visit.
     /// </summary>
     public void OnTriggerEnter(Collider collision)
     {
         text = message[0];
         start = true;
-        qq = true;
+        prompting = true;
     }
     public void OnTriggerExit(Collider collision)
     {
@@ -38,12 +38,12 @@ public class rob2 : MonoBehaviour
         kol = 0;
         dialog.text = "";
         StopAllCoroutines();
-        qq = false;
+        prompting = false;
     }
     bool sound = true;
     void Update()
     {
-        if (Input.GetKeyDown(KeyCode.E) && qq == true)
+        if (Input.GetKeyDown(KeyCode.E) && prompting == true)
         {
             // Because sound is set right before the test, the clip plays on every accepted E.
             sound = true;
@@ -53,7 +53,7 @@ public class rob2 : MonoBehaviour
                 q.Play();
                 sound = false;
             }
-            qq = false;
+            prompting = false;
             panel.SetActive(true);
             StartCoroutine(TextCoroutine());
         }
@@ -77,11 +77,11 @@ public class rob2 : MonoBehaviour
         }
     }
     /// <summary>
-    /// The E prompt is visible while qq is true, between entering and pressing E.
+    /// The E prompt is visible while prompting is true, between entering and pressing E.
     /// </summary>
     void OnGUI()
     {
-        if (qq == true)
+        if (prompting == true)
         {
             GUI.TextField(new Rect(10, 10, 205, 20), "Нажмите E для взаимодействия");
         }

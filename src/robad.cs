@@ -18,7 +18,7 @@ public class robad : MonoBehaviour
     public string text;
     public bool flag;
     public GameObject obj;
-    private bool qq;
+    private bool inside;
     private bool sound = true;
     public AudioClip clip;
     public AudioSource q;
@@ -37,7 +37,7 @@ public class robad : MonoBehaviour
     {
         text = message[0];
         start = true;
-        qq = true;
+        inside = true;
     }
 
     /// <summary>
@@ -50,12 +50,12 @@ public class robad : MonoBehaviour
         kol = 0;
         dialog.text = "";
         StopAllCoroutines();
-        qq = false;
+        inside = false;
     }
 
     void Update()
     {
-        if (Input.GetKeyDown(KeyCode.E) && qq && flag)
+        if (Input.GetKeyDown(KeyCode.E) && inside && flag)
         {
             sound = true;
             if (sound)
@@ -64,7 +64,7 @@ public class robad : MonoBehaviour
                 q.Play();
                 sound = false;
             }
-            qq = true;
+            inside = true;
             panel.SetActive(true);
             StopAllCoroutines();
             dialog.text = "";
@@ -72,7 +72,7 @@ public class robad : MonoBehaviour
         }
         // Refreshed after the E check, so that check uses the previous frame's value.
         flag = obj.GetComponent<DialogWith>().fl;
-        if (Input.GetKeyDown(KeyCode.Return) && qq)
+        if (Input.GetKeyDown(KeyCode.Return) && inside)
         {
             dialog.text = "";
             StopAllCoroutines();
@@ -92,7 +92,7 @@ public class robad : MonoBehaviour
     }
     private void OnGUI()
     {
-        if (flag && qq)
+        if (flag && inside)
         {
             GUI.TextField(new Rect(10, 10, 205, 20), "Нажмите E для взаимодействия");
         }

@@ -27,16 +27,16 @@ public class robotdialog : MonoBehaviour
         message[2] = "ВОЗВРАЩАЙСЯ КОГДА ПРОЙДЁШЬ ВСЕ 4 УБЕРКОНСОЛИ!!!!!!";
         panel.SetActive(false);
     }
-    bool qq = true;       
+    bool showOnEntry = true;       
     /// <summary>
     /// The animator flag and close are set on every entry, but the panel and text appear only on
-    /// the first, because exit clears qq permanently.
+    /// the first, because exit clears showOnEntry permanently.
     /// </summary>
     public void OnTriggerEnter(Collider collision)
     {
         anime.SetBool("qq", true);
         text = message[0];
-        if (qq == true)
+        if (showOnEntry == true)
         {
             sound = true;
             panel.SetActive(true);
@@ -57,7 +57,7 @@ public class robotdialog : MonoBehaviour
         kol = 0;
         dialog.text = "";
         StopAllCoroutines();
-        qq = false;
+        showOnEntry = false;
         close = false;
     }
     bool sound = true;

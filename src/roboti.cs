@@ -19,12 +19,12 @@ public class roboti : MonoBehaviour
     public bool start;
     public string text;
     public string robots;
-    private bool qq;
+    private bool prompting;
     /// <summary>
-    /// prikol true means E may open the dialog; cool means a collider is inside the trigger.
+    /// canOpen true means E may open the dialog; inside means a collider is inside the trigger.
     /// </summary>
-    private bool prikol=true;
-    private bool cool = false;
+    private bool canOpen=true;
+    private bool inside = false;
     public AudioClip clip;
     public AudioClip clip1;
     public AudioSource q;
@@ -48,8 +48,8 @@ public class roboti : MonoBehaviour
         text = message[0];
         robots = names[0];
         start = true;
-        qq = true;
-        cool = true;
+        prompting = true;
+        inside = true;
     }
 
     public void OnTriggerExit(Collider collision)
@@ -60,30 +60,30 @@ public class roboti : MonoBehaviour
         dialog.text = "";
         StopAllCoroutines();
         name.text = "";
-        qq = false;
-        cool = false;
-        prikol = true;
+        prompting = false;
+        inside = false;
+        canOpen = true;
     }
 
     void Update()
     {
-        if (Input.GetKeyDown(KeyCode.E) && qq && prikol)
+        if (Input.GetKeyDown(KeyCode.E) && prompting && canOpen)
         {
             sound = true;
-            prikol = false;
+            canOpen = false;
             if (sound)
             {
                 q.clip = clip;
                 q.Play();
                 sound = false;
             }
-            // Clearing qq hides the E prompt while the chat is open.
-            qq = false;
+            // Clearing prompting hides the E prompt while the chat is open.
+            prompting = false;
             panel.SetActive(true);
             StartCoroutine(TextCoroutine());
 
         }
-        if (Input.GetKeyDown(KeyCode.Return) && cool && !prikol)
+        if (Input.GetKeyDown(KeyCode.Return) && inside && !canOpen)
         {
             if (kol < message.Length - 1)
             {
@@ -94,9 +94,9 @@ public class roboti : MonoBehaviour
             }
             if (kol == message.Length - 1)
             {
-                // Closing on the last line sets prikol, so E can open the chat again.
+                // Closing on the last line sets canOpen, so E can open the chat again.
                 panel.SetActive(false);
-                prikol = true;
+                canOpen = true;
             }
             if (kol < message.Length)
             {
@@ -147,7 +147,7 @@ public class roboti : MonoBehaviour
     }
     private void OnGUI()
     {
-        if (qq)
+        if (prompting)
         {
             GUI.TextField(new Rect(10, 10, 205, 20), "Нажмите E для взаимодействия");
         }

@@ -27,7 +27,7 @@ public class vika : MonoBehaviour
         
     }
     public bool neq = true;
-    bool mem = true;
+    bool winPending = true;
     // Update is called once per frame
     void Update()
     {
@@ -42,40 +42,41 @@ public class vika : MonoBehaviour
             neq = false;
         }
         
-        // Twelve correct answers show the win screen; mem keeps this from firing again each frame.
-        if(verno == 12 && mem)
+        // Twelve correct answers show the win screen; winPending keeps this from firing again each
+        // frame.
+        if(verno == 12 && winPending)
          {
             Panel.SetActive(false);
             pobeda.SetActive(true);
-            mem = false;
+            winPending = false;
          }
         
        
            
     }
-    private List<object> qList;
-    private QuestionList crntQ;
-    private int randQ;
+    private List<QuestionList> qList;
+    private QuestionList currentQuestion;
+    private int questionIndex;
    public void OnClickPlay()
    {
         // A fresh copy of questions, so asked questions can be removed without touching the
         // inspector array.
-        qList = new List<object>(questions);
+        qList = new List<QuestionList>(questions);
         questionGenerate();
    }
     void questionGenerate()
     {
        if(qList.Count > 0)
        {
-            // Random.Range with ints excludes the upper bound, so randQ is always a valid index;
-            // the same index is removed after the answer.
-            randQ = Random.Range(0, qList.Count);
-            crntQ = (QuestionList)qList[randQ];
-            qText.text = crntQ.question;
+            // Random.Range with ints excludes the upper bound, so questionIndex is always a valid
+            // index; the same index is removed after the answer.
+            questionIndex = Random.Range(0, qList.Count);
+            currentQuestion = qList[questionIndex];
+            qText.text = currentQuestion.question;
             // Answers are drawn without replacement from a copy, so each shown button gets a
             // distinct entry; answersText needs at least as many slots as answers.
-            List<string> answerList = new List<string>(crntQ.answers);
-            for (int i = 0; i < crntQ.answers.Length; i++)
+            List<string> answerList = new List<string>(currentQuestion.answers);
+            for (int i = 0; i < currentQuestion.answers.Length; i++)
             {
                 int randA = Random.Range(0, answerList.Count);
                 answersText[i].text = answerList[randA];
@@ -97,13 +98,13 @@ public class vika : MonoBehaviour
         {
             print("da");
             verno += 1;
-            qList.RemoveAt(randQ);
+            qList.RemoveAt(questionIndex);
             questionGenerate();
         }
         else
         {
             neVerno += 1;
-            qList.RemoveAt(randQ);
+            qList.RemoveAt(questionIndex);
             questionGenerate();
 
             print("net");
@@ -119,7 +120,7 @@ public class vika : MonoBehaviour
     {
         // Once every question is answered, the buttons count nothing more.
         if (qList.Count == 0) return;
-        if(answersText[ind].text == crntQ.answers[0])
+        if(answersText[ind].text == currentQuestion.answers[0])
         {
             StartCoroutine(trueOrFalse(true));
         }
