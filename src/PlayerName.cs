@@ -36,7 +36,7 @@ public class PlayerName : MonoBehaviour
     public int GetName2;
     string pathToFileString;
     string pathToDirectory;
-    private string c;
+    private string folder;
     public AudioClip clip;
     public AudioClip clip1;
     public AudioSource q;
@@ -45,9 +45,8 @@ public class PlayerName : MonoBehaviour
     void Start()
     {
         lvl2.SetActive(false);
-        // Relative to the process working directory; c becomes the absolute path of python1.
-        FileInfo file = new FileInfo("python1");
-        c = file.FullName;
+        // Relative to the process working directory; folder becomes the absolute path of python1.
+        folder = new FileInfo("python1").FullName;
     }
 
     // Update is called once per frame
@@ -88,8 +87,8 @@ public class PlayerName : MonoBehaviour
                 writer.WriteLine(arr[0]);
             }
             ProcessStartInfo start = new ProcessStartInfo();
-            pathToFileString = c + @"/rabota.py";
-            pathToDirectory = c;
+            pathToFileString = folder + @"/rabota.py";
+            pathToDirectory = folder;
             start.WorkingDirectory = pathToDirectory;
             start.FileName = pathToFileString;
             using Process proc = Process.Start(start);

@@ -53,8 +53,7 @@ public class lvl1 : MonoBehaviour
         string path = new System.IO.FileInfo(@"python6").FullName;
         System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo();
         string executableFilename = path+"/rab.py";
-        string workingDirectory = path;
-        info.WorkingDirectory = workingDirectory;
+        info.WorkingDirectory = path;
         info.FileName = executableFilename;
         // Starts rab.py; ApplyName waits below for it to exit.
         using System.Diagnostics.Process process = System.Diagnostics.Process.Start(info);

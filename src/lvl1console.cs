@@ -71,8 +71,7 @@ public class lvl1console : MonoBehaviour
         ProcessStartInfo start = new ProcessStartInfo(); //Запуск ехешника
         // The OS must be set to run .py files directly.
         string pycode = path + "/rab.py";
-        string way = (path); //Какую папку использовать как основную
-        start.WorkingDirectory = way; //Перемещаем это в ехешник
+        start.WorkingDirectory = path; //Какую папку использовать как основную
         start.FileName = pycode; //Перемещаем это в ехешник
         using Process process = Process.Start(start); //Запуск
         System.IO.StreamReader text = new System.IO.StreamReader("python3/res.txt");

@@ -62,11 +62,11 @@ public class lvl2console : MonoBehaviour
         streamWriter.Close();
         // Read back so the answer carries the same trailing newline as the file text.
         System.IO.StreamReader streamReader1 = new System.IO.StreamReader("python4/res1.txt");
-        string c = streamReader1.ReadToEnd();
+        string answer = streamReader1.ReadToEnd();
         streamReader1.Close();
         sound = true;
         // Contains also accepts answers with extra text; an empty res.txt accepts anything.
-        if (c==text1 || c.Contains(text1))
+        if (answer==text1 || answer.Contains(text1))
         {
             value = true;
 

@@ -70,8 +70,7 @@ public class lvl3console : MonoBehaviour
         ProcessStartInfo start = new ProcessStartInfo(); //Запуск ехешника
         // Needs .py files to be run by an interpreter.
         string pycode = path + "/rab.py";
-        string way = (path); //Какую папку использовать как основную
-        start.WorkingDirectory = way; //Перемещаем это в ехешник
+        start.WorkingDirectory = path; //Какую папку использовать как основную
         start.FileName = pycode; //Перемещаем это в ехешник
         using Process process = Process.Start(start); //Запуск
         // Waits for the script to exit, so 2.txt holds this run's output.

@@ -73,8 +73,7 @@ public class lvl3room1console : MonoBehaviour
         string path = new System.IO.FileInfo("lvl3/1").FullName; //Путь к папке
         ProcessStartInfo start = new ProcessStartInfo(); //Запуск ехешника
         string pycode = path + "/rab.py";
-        string way = (path); //Какую папку использовать как основную
-        start.WorkingDirectory = way; //Перемещаем это в ехешник
+        start.WorkingDirectory = path; //Какую папку использовать как основную
         start.FileName = pycode; //Перемещаем это в ехешник
         using Process process = Process.Start(start); //Запуск
         // Waits for the script to exit, so output.txt holds this run's output.

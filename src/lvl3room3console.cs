@@ -57,8 +57,7 @@ public class lvl3room3console : MonoBehaviour
         StreamWriter file = new StreamWriter(@"lvl3/3/1.txt");
         file.WriteLine(Name);
         file.Close();
-        var newPath = new FileInfo(@"lvl3/3");
-        string currentPath = newPath.FullName;
+        string currentPath = new FileInfo(@"lvl3/3").FullName;
         ProcessStartInfo startInfo = new ProcessStartInfo();
         startInfo.WorkingDirectory = currentPath;
         // The .py file is started directly, so it runs only if the OS has a handler for that
@@ -67,15 +66,15 @@ public class lvl3room3console : MonoBehaviour
         using Process process = Process.Start(startInfo);
         // Blocks the main thread until the script exits, then reads the output files.
         process.WaitForExit();
-        StreamReader wea = new StreamReader(@"lvl3/3/output.txt");
-        text2 = wea.ReadToEnd();
-        wea.Close();
-        StreamReader rea = new StreamReader(@"lvl3/3/res.txt");
-        text1 = rea.ReadToEnd();
-        rea.Close();
-        StreamReader reas = new StreamReader(@"lvl3/3/res1.txt");
-        text3 = reas.ReadToEnd();
-        reas.Close();
+        StreamReader outputReader = new StreamReader(@"lvl3/3/output.txt");
+        text2 = outputReader.ReadToEnd();
+        outputReader.Close();
+        StreamReader resReader = new StreamReader(@"lvl3/3/res.txt");
+        text1 = resReader.ReadToEnd();
+        resReader.Close();
+        StreamReader res1Reader = new StreamReader(@"lvl3/3/res1.txt");
+        text3 = res1Reader.ReadToEnd();
+        res1Reader.Close();
         inputF2.text = text2;
         sound = true;
         // Contains with an empty expected string is always true, so an empty res.txt counts any

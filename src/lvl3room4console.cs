@@ -64,23 +64,22 @@ public class lvl3room4console : MonoBehaviour
         StreamWriter file = new StreamWriter(@"lvl3/4/1.txt");
         file.WriteLine(Name);
         file.Close();
-        var newPath = new FileInfo(@"lvl3/4");
-        string currentPath = newPath.FullName;
+        string currentPath = new FileInfo(@"lvl3/4").FullName;
         ProcessStartInfo startInfo = new ProcessStartInfo();
         startInfo.WorkingDirectory = currentPath;
         startInfo.FileName = currentPath + "/rab.py";
         using Process process = Process.Start(startInfo);
         // Blocks the main thread until the script exits, then reads the output files.
         process.WaitForExit();
-        StreamReader wea = new StreamReader(@"lvl3/4/output.txt");
-        text2 = wea.ReadToEnd();
-        wea.Close();
-        StreamReader rea = new StreamReader(@"lvl3/4/res.txt");
-        text1 = rea.ReadToEnd();
-        rea.Close();
-        StreamReader reas = new StreamReader(@"lvl3/4/res1.txt");
-        text3 = reas.ReadToEnd();
-        reas.Close();
+        StreamReader outputReader = new StreamReader(@"lvl3/4/output.txt");
+        text2 = outputReader.ReadToEnd();
+        outputReader.Close();
+        StreamReader resReader = new StreamReader(@"lvl3/4/res.txt");
+        text1 = resReader.ReadToEnd();
+        resReader.Close();
+        StreamReader res1Reader = new StreamReader(@"lvl3/4/res1.txt");
+        text3 = res1Reader.ReadToEnd();
+        res1Reader.Close();
         inputF2.text = text2;
         sound = true;
         // An empty res.txt matches any output, since Contains("") is true.

@@ -54,8 +54,7 @@ public class lvl3room5console : MonoBehaviour
         StreamWriter file = new StreamWriter(@"lvl3/5/1.txt");
         file.WriteLine(Name);
         file.Close();
-        var newPath = new FileInfo(@"lvl3/5");
-        string currentPath = newPath.FullName;
+        string currentPath = new FileInfo(@"lvl3/5").FullName;
         ProcessStartInfo startInfo = new ProcessStartInfo();
         startInfo.WorkingDirectory = currentPath;
         // The .py file is launched directly, so it needs an OS file association for that
@@ -64,15 +63,15 @@ public class lvl3room5console : MonoBehaviour
         using Process process = Process.Start(startInfo);
         // Blocks the main thread until the script exits, then reads the output files.
         process.WaitForExit();
-        StreamReader wea = new StreamReader(@"lvl3/5/output.txt");
-        text2 = wea.ReadToEnd();
-        wea.Close();
-        StreamReader rea = new StreamReader(@"lvl3/5/res.txt");
-        text1 = rea.ReadToEnd();
-        rea.Close();
-        StreamReader reas = new StreamReader(@"lvl3/5/res1.txt");
-        text3 = reas.ReadToEnd();
-        reas.Close();
+        StreamReader outputReader = new StreamReader(@"lvl3/5/output.txt");
+        text2 = outputReader.ReadToEnd();
+        outputReader.Close();
+        StreamReader resReader = new StreamReader(@"lvl3/5/res.txt");
+        text1 = resReader.ReadToEnd();
+        resReader.Close();
+        StreamReader res1Reader = new StreamReader(@"lvl3/5/res1.txt");
+        text3 = res1Reader.ReadToEnd();
+        res1Reader.Close();
         inputF2.text = text2;
         sound = true;
         // An empty res.txt makes every output count as correct.

@@ -54,8 +54,7 @@ public class lvl3room6console : MonoBehaviour
         StreamWriter file = new StreamWriter(@"lvl3/6/1.txt");
         file.WriteLine(Name);
         file.Close();
-        var newPath = new FileInfo(@"lvl3/6");
-        string currentPath = newPath.FullName;
+        string currentPath = new FileInfo(@"lvl3/6").FullName;
         ProcessStartInfo startInfo = new ProcessStartInfo();
         startInfo.WorkingDirectory = currentPath;
         // Starting a .py file directly depends on the OS file association for that extension.
@@ -63,15 +62,15 @@ public class lvl3room6console : MonoBehaviour
         using Process process = Process.Start(startInfo);
         // Blocks the main thread until the script exits, then reads the output files.
         process.WaitForExit();
-        StreamReader wea = new StreamReader(@"lvl3/6/output.txt");
-        text2 = wea.ReadToEnd();
-        wea.Close();
-        StreamReader rea = new StreamReader(@"lvl3/6/res.txt");
-        text1 = rea.ReadToEnd();
-        rea.Close();
-        StreamReader reas = new StreamReader(@"lvl3/6/res1.txt");
-        text3 = reas.ReadToEnd();
-        reas.Close();
+        StreamReader outputReader = new StreamReader(@"lvl3/6/output.txt");
+        text2 = outputReader.ReadToEnd();
+        outputReader.Close();
+        StreamReader resReader = new StreamReader(@"lvl3/6/res.txt");
+        text1 = resReader.ReadToEnd();
+        resReader.Close();
+        StreamReader res1Reader = new StreamReader(@"lvl3/6/res1.txt");
+        text3 = res1Reader.ReadToEnd();
+        res1Reader.Close();
         inputF2.text = text2;
         sound = true;
         // Contains("") is true, so an empty res.txt accepts any output.

@@ -63,8 +63,7 @@ public class res1console : MonoBehaviour
 
             ProcessStartInfo psi = new ProcessStartInfo();
             string scriptname = folderpath + "/rab.py";
-            string ime = folderpath;
-            psi.WorkingDirectory = ime;
+            psi.WorkingDirectory = folderpath;
             psi.FileName = scriptname;
             // Process.Start returns without waiting for the script to finish.
             using Process process = Process.Start(psi);

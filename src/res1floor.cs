@@ -94,12 +94,10 @@ public class res1floor : MonoBehaviour
     {
         if(fl && !a)
         {
-            string message = "Нажмите Е для использования консоли";
-            GUI.TextField(new Rect(10, 10, 250, 20), message);
+            GUI.TextField(new Rect(10, 10, 250, 20), "Нажмите Е для использования консоли");
         }else if(fl && a)
         {
-           string message = "Нажмите Esc для закрытия консоли";
-            GUI.TextField(new Rect(10, 10, 230, 20), message); 
+            GUI.TextField(new Rect(10, 10, 230, 20), "Нажмите Esc для закрытия консоли");
         }
     }
 }

@@ -61,8 +61,7 @@ public class res2console : MonoBehaviour
 
             ProcessStartInfo psi = new ProcessStartInfo();
             string scriptname = folderpath + "/rab.py";
-            string ime = folderpath;
-            psi.WorkingDirectory = ime;
+            psi.WorkingDirectory = folderpath;
             psi.FileName = scriptname;
             // Process.Start returns without waiting for the script.
             using Process process = Process.Start(psi);

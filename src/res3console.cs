@@ -61,8 +61,7 @@ public class res3console : MonoBehaviour
 
             ProcessStartInfo psi = new ProcessStartInfo();
             string scriptname = folderpath + "/rab.py";
-            string ime = folderpath;
-            psi.WorkingDirectory = ime;
+            psi.WorkingDirectory = folderpath;
             psi.FileName = scriptname;
             // Returns without waiting for the script to finish.
             using Process process = Process.Start(psi);// передача файла с кодом на .py (python)

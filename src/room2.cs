@@ -68,7 +68,7 @@ public class room2 : MonoBehaviour
             {
                 // Length 6 is exactly "print(" and 2 is ")" plus the trailing character read from
                 // the text component, e.g. print("hi") gives pieces of 6, 2 and 2 characters.
-                if (wordik[0].Length == 6 && wordik[2].Length == 2)
+                if (wordik[0].Length == text1.Length && wordik[2].Length == 2)
                 {
                     
                     value = true;
