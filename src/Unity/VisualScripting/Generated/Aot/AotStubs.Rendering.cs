@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
     using Cinemachine.Utility;
 
     /// <summary>
-    /// Preserve on the class (given once, in Unity.VisualScripting.Generated.cs) keeps Unity's managed
+    /// Preserve on the class (given once, in AotStubs.Effectors2D.cs) keeps Unity's managed
     /// code stripping from removing it. Nothing in this file calls it, so without the attribute the class could be dropped from an ahead-of-time
     /// build, and every operator reference inside it with it.
     /// </summary>
