@@ -25,18 +25,18 @@ namespace Unity.VisualScripting.Generated.Aot
             // Using the operator directly keeps op_Equality in the build. With the null operands
             // above, Unity's == gives true, and it also counts a destroyed object as equal to
             // null, unlike a plain reference comparison.
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
             // This names the closed generic type the visual scripting runtime uses to call a
             // two-argument static function returning bool. An ahead-of-time build cannot create
             // that instantiation at run time, so it has to appear in code before its methods are
             // compiled.
-            var invokerN4N18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
             // Both Invoke overloads are named, the typed three-argument call and the
             // single-argument form on the next line, so each gets code for this instantiation.
             // Dropping either could leave that call path uncompiled.
-            invokerN4N18.Invoke(default, arg0, arg1);
-            invokerN4N18.Invoke(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -50,14 +50,14 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             // Unity's != is the negation of its ==, so two null operands give false here, and a
             // destroyed object compared with null also gives false.
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
             // This invoker has the same type arguments as the equality one. The instantiation is
             // shared, but each stub keeps its own reference, so deleting one stub does not take
             // the others' code with it.
-            var invokerN4N20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN4N20.Invoke(default, arg0, arg1);
-            invokerN4N20.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// This is the truth-test stub. Its code references UnityEngine.Object's operator, and only
@@ -70,15 +70,15 @@ namespace Unity.VisualScripting.Generated.Aot
             // The cast to bool resolves to UnityEngine.Object's implicit bool operator, the test
             // behind conditions like if (obj). It yields false for null, as here, and for a
             // destroyed object, and true for a live one.
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
             // The truth test takes one argument, so it needs the two-type-argument invoker, a
             // separate instantiation from the comparison invokers.
-            var invokerN8N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
             // The typed one-argument call and the single-argument form below are both kept,
             // matching the comparison stubs.
-            invokerN8N18.Invoke(default, arg0);
-            invokerN8N18.Invoke(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -90,11 +90,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN8N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN8N23.Invoke(default, arg0, arg1);
-            invokerN8N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -106,11 +106,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN8N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN8N25.Invoke(default, arg0, arg1);
-            invokerN8N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// The OPenDoors stubs repeat the three-stub pattern. The operators named are
@@ -120,11 +120,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void OPenDoors_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN9N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN9N18.Invoke(default, arg0);
-            invokerN9N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -132,11 +132,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN9N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN9N23.Invoke(default, arg0, arg1);
-            invokerN9N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -144,11 +144,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN9N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN9N25.Invoke(default, arg0, arg1);
-            invokerN9N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// floor2 gets the same truth test, equality and inequality stubs. A change to the pattern
@@ -159,11 +159,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void floor2_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN10N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN10N18.Invoke(default, arg0);
-            invokerN10N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -171,11 +171,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN10N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN10N23.Invoke(default, arg0, arg1);
-            invokerN10N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -183,11 +183,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN10N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN10N25.Invoke(default, arg0, arg1);
-            invokerN10N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// These are the NewScene stubs. A visual script testing a NewScene reference for null
@@ -197,11 +197,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void NewScene_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN11N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN11N18.Invoke(default, arg0);
-            invokerN11N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -209,11 +209,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN11N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN11N23.Invoke(default, arg0, arg1);
-            invokerN11N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -221,11 +221,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN11N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN11N25.Invoke(default, arg0, arg1);
-            invokerN11N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// The room2 stubs keep the same three operators. Each invoker is built from a null
@@ -235,11 +235,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void room2_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN12N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN12N18.Invoke(default, arg0);
-            invokerN12N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -247,11 +247,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN12N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN12N23.Invoke(default, arg0, arg1);
-            invokerN12N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -259,11 +259,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN12N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN12N25.Invoke(default, arg0, arg1);
-            invokerN12N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// The GetReturnPers stubs use the same pattern.
@@ -272,11 +272,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void GetReturnPers_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN13N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN13N18.Invoke(default, arg0);
-            invokerN13N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -284,11 +284,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN13N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN13N23.Invoke(default, arg0, arg1);
-            invokerN13N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -296,11 +296,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN13N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN13N25.Invoke(default, arg0, arg1);
-            invokerN13N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// The GetReturnPers1 stubs are separate from the GetReturnPers ones, though the operators
@@ -310,11 +310,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void GetReturnPers1_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN14N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN14N18.Invoke(default, arg0);
-            invokerN14N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -322,11 +322,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN14N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN14N23.Invoke(default, arg0, arg1);
-            invokerN14N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -334,11 +334,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN14N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN14N25.Invoke(default, arg0, arg1);
-            invokerN14N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// The GetSpeed stubs keep the truth test, equality and inequality.
@@ -347,11 +347,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void GetSpeed_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN15N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN15N18.Invoke(default, arg0);
-            invokerN15N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -359,11 +359,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN15N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN15N23.Invoke(default, arg0, arg1);
-            invokerN15N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -371,11 +371,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN15N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN15N25.Invoke(default, arg0, arg1);
-            invokerN15N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// These are the lvl3room1console stubs. The console and floor groups for each room share
@@ -385,11 +385,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void lvl3room1console_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN20N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN20N18.Invoke(default, arg0);
-            invokerN20N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -397,11 +397,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN20N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN20N23.Invoke(default, arg0, arg1);
-            invokerN20N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -409,11 +409,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN20N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN20N25.Invoke(default, arg0, arg1);
-            invokerN20N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// The lvl3room1floor stubs use the same pattern as the room's console stubs above.
@@ -422,11 +422,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void lvl3room1floor_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN25N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN25N18.Invoke(default, arg0);
-            invokerN25N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -434,11 +434,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN25N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN25N23.Invoke(default, arg0, arg1);
-            invokerN25N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -446,11 +446,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN25N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN25N25.Invoke(default, arg0, arg1);
-            invokerN25N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// These are the lvl3room2console stubs.
@@ -459,11 +459,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void lvl3room2console_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN30N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN30N18.Invoke(default, arg0);
-            invokerN30N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -471,11 +471,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN30N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN30N23.Invoke(default, arg0, arg1);
-            invokerN30N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -483,11 +483,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN30N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN30N25.Invoke(default, arg0, arg1);
-            invokerN30N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// These are the lvl3room2floor stubs.
@@ -496,11 +496,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void lvl3room2floor_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN35N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN35N18.Invoke(default, arg0);
-            invokerN35N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -508,11 +508,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN35N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN35N23.Invoke(default, arg0, arg1);
-            invokerN35N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -520,11 +520,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN35N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN35N25.Invoke(default, arg0, arg1);
-            invokerN35N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// These are the lvl3room3console stubs.
@@ -533,11 +533,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void lvl3room3console_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN40N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN40N18.Invoke(default, arg0);
-            invokerN40N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -545,11 +545,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN40N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN40N23.Invoke(default, arg0, arg1);
-            invokerN40N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -557,11 +557,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN40N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN40N25.Invoke(default, arg0, arg1);
-            invokerN40N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// These are the lvl3room3floor stubs.
@@ -570,11 +570,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void lvl3room3floor_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN45N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN45N18.Invoke(default, arg0);
-            invokerN45N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -582,11 +582,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN45N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN45N23.Invoke(default, arg0, arg1);
-            invokerN45N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -594,11 +594,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN45N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN45N25.Invoke(default, arg0, arg1);
-            invokerN45N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// These are the lvl3room4console stubs.
@@ -607,11 +607,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void lvl3room4console_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN50N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN50N18.Invoke(default, arg0);
-            invokerN50N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -619,11 +619,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN50N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN50N23.Invoke(default, arg0, arg1);
-            invokerN50N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -631,11 +631,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN50N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN50N25.Invoke(default, arg0, arg1);
-            invokerN50N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// These are the lvl3room4floor stubs.
@@ -644,11 +644,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void lvl3room4floor_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN55N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN55N18.Invoke(default, arg0);
-            invokerN55N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -656,11 +656,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN55N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN55N23.Invoke(default, arg0, arg1);
-            invokerN55N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -668,11 +668,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN55N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN55N25.Invoke(default, arg0, arg1);
-            invokerN55N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// These are the lvl3room5console stubs.
@@ -681,11 +681,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void lvl3room5console_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN60N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN60N18.Invoke(default, arg0);
-            invokerN60N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -693,11 +693,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN60N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN60N23.Invoke(default, arg0, arg1);
-            invokerN60N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -705,11 +705,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN60N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN60N25.Invoke(default, arg0, arg1);
-            invokerN60N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// These are the lvl3room5floor stubs.
@@ -718,11 +718,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void lvl3room5floor_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN65N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN65N18.Invoke(default, arg0);
-            invokerN65N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -730,11 +730,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN65N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN65N23.Invoke(default, arg0, arg1);
-            invokerN65N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -742,11 +742,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN65N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN65N25.Invoke(default, arg0, arg1);
-            invokerN65N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// These are the lvl3room6console stubs.
@@ -755,11 +755,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void lvl3room6console_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN70N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN70N18.Invoke(default, arg0);
-            invokerN70N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -767,11 +767,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 == arg1;
+            _ = arg0 == arg1;
 
-            var invokerN70N23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN70N23.Invoke(default, arg0, arg1);
-            invokerN70N23.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -779,11 +779,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var x = arg0 != arg1;
+            _ = arg0 != arg1;
 
-            var invokerN70N25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invokerN70N25.Invoke(default, arg0, arg1);
-            invokerN70N25.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
         /// <summary>
         /// The lvl3room6floor truth-test stub follows the same one-argument pattern, so the cast
@@ -793,11 +793,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void lvl3room6floor_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var x = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
 
-            var invokerN75N18 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invokerN75N18.Invoke(default, arg0);
-            invokerN75N18.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
     }

@@ -26,20 +26,20 @@ namespace Unity.VisualScripting.Generated.Aot
             // The operands are typed as UnityEngine.Object, not as the door script, because == and
             // != are declared on that base type. The graph resolves them there for every script
             // type listed in this class.
-            UnityEngine.Object val_0641 = default(UnityEngine.Object);
-            UnityEngine.Object val_0640 = default(UnityEngine.Object);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             // Using the operator directly keeps UnityEngine.Object's equality operator in the
             // compiled code, and the result is discarded on purpose. With both operands at their
             // default of null, the operator gives true. Unity's operator also treats a destroyed
             // object as equal to null.
-            _ = (val_0641) == (val_0640);
+            _ = arg0 == arg1;
             // Naming this closed generic type makes native code exist for an invoker that takes
             // two objects and returns bool. Only the type arguments matter here, so the method
             // info is left at its default.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             // Each Invoke overload a graph may use needs its own reference. This one passes the
             // two operands with no target, since the operator is static.
-            invoker.Invoke(default(object), val_0641, val_0640);
+            invoker.Invoke(default(object), arg0, arg1);
             // The overload that takes only the target is referenced as well, so it is compiled for
             // this same instantiation too.
             invoker.Invoke(default(object));
@@ -51,11 +51,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_ClosetopencloseDoor_op_Inequality()
         {
-            UnityEngine.Object val_0643 = default(UnityEngine.Object);
-            UnityEngine.Object val_0642 = default(UnityEngine.Object);
-            _ = (val_0643) != (val_0642);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0643, val_0642);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         /// <summary>
@@ -66,14 +66,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_OvenFlip_op_Implicit()
         {
-            UnityEngine.Object val_0518 = default(UnityEngine.Object);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
             // The explicit cast makes the compiler call Unity's implicit bool operator, which is
             // the method being kept.
-            _ = (bool)(val_0518);
+            _ = (bool)arg0;
             // One operand with a bool result is a different generic instantiation from the
             // two-operand comparisons, so it needs its own reference.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0518);
+            invoker.Invoke(default(object), arg0);
             // The target-only overload is referenced for this one-operand instantiation,
             // separately from the two-operand one above.
             invoker.Invoke(default(object));
@@ -85,21 +85,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_OvenFlip_op_Equality()
         {
-            UnityEngine.Object val_0520 = default(UnityEngine.Object);
-            UnityEngine.Object val_0519 = default(UnityEngine.Object);
-            _ = (val_0520) == (val_0519);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0520, val_0519);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_OvenFlip_op_Inequality()
         {
-            UnityEngine.Object val_0522 = default(UnityEngine.Object);
-            UnityEngine.Object val_0521 = default(UnityEngine.Object);
-            _ = (val_0522) != (val_0521);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0522, val_0521);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         /// <summary>
@@ -109,30 +109,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_BRGlassDoor_op_Implicit()
         {
-            UnityEngine.Object val_0509 = default(UnityEngine.Object);
-            _ = (bool)(val_0509);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0509);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_BRGlassDoor_op_Equality()
         {
-            UnityEngine.Object val_0511 = default(UnityEngine.Object);
-            UnityEngine.Object val_0510 = default(UnityEngine.Object);
-            _ = (val_0511) == (val_0510);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0511, val_0510);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_BRGlassDoor_op_Inequality()
         {
-            UnityEngine.Object val_0513 = default(UnityEngine.Object);
-            UnityEngine.Object val_0512 = default(UnityEngine.Object);
-            _ = (val_0513) != (val_0512);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0513, val_0512);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         /// <summary>
@@ -142,59 +142,59 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseSlide_op_Implicit()
         {
-            UnityEngine.Object val_0500 = default(UnityEngine.Object);
-            _ = (bool)(val_0500);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0500);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseSlide_op_Equality()
         {
-            UnityEngine.Object val_0502 = default(UnityEngine.Object);
-            UnityEngine.Object val_0501 = default(UnityEngine.Object);
-            _ = (val_0502) == (val_0501);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0502, val_0501);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseSlide_op_Inequality()
         {
-            UnityEngine.Object val_0504 = default(UnityEngine.Object);
-            UnityEngine.Object val_0503 = default(UnityEngine.Object);
-            _ = (val_0504) != (val_0503);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0504, val_0503);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseWindowApt_op_Implicit()
         {
-            UnityEngine.Object val_0491 = default(UnityEngine.Object);
-            _ = (bool)(val_0491);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0491);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseWindowApt_op_Equality()
         {
-            UnityEngine.Object val_0493 = default(UnityEngine.Object);
-            UnityEngine.Object val_0492 = default(UnityEngine.Object);
-            _ = (val_0493) == (val_0492);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0493, val_0492);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseWindowApt_op_Inequality()
         {
-            UnityEngine.Object val_0495 = default(UnityEngine.Object);
-            UnityEngine.Object val_0494 = default(UnityEngine.Object);
-            _ = (val_0495) != (val_0494);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0495, val_0494);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         /// <summary>
@@ -204,30 +204,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_Drawer_Pull_Zopp_op_Implicit()
         {
-            UnityEngine.Object val_0482 = default(UnityEngine.Object);
-            _ = (bool)(val_0482);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0482);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_Drawer_Pull_Zopp_op_Equality()
         {
-            UnityEngine.Object val_0484 = default(UnityEngine.Object);
-            UnityEngine.Object val_0483 = default(UnityEngine.Object);
-            _ = (val_0484) == (val_0483);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0484, val_0483);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_Drawer_Pull_Zopp_op_Inequality()
         {
-            UnityEngine.Object val_0486 = default(UnityEngine.Object);
-            UnityEngine.Object val_0485 = default(UnityEngine.Object);
-            _ = (val_0486) != (val_0485);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0486, val_0485);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         /// <summary>
@@ -237,175 +237,175 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_Quitgame_op_Implicit()
         {
-            UnityEngine.Object val_0473 = default(UnityEngine.Object);
-            _ = (bool)(val_0473);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0473);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_Quitgame_op_Equality()
         {
-            UnityEngine.Object val_0475 = default(UnityEngine.Object);
-            UnityEngine.Object val_0474 = default(UnityEngine.Object);
-            _ = (val_0475) == (val_0474);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0475, val_0474);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_Quitgame_op_Inequality()
         {
-            UnityEngine.Object val_0477 = default(UnityEngine.Object);
-            UnityEngine.Object val_0476 = default(UnityEngine.Object);
-            _ = (val_0477) != (val_0476);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0477, val_0476);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseDoor_op_Implicit()
         {
-            UnityEngine.Object val_0464 = default(UnityEngine.Object);
-            _ = (bool)(val_0464);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0464);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseDoor_op_Equality()
         {
-            UnityEngine.Object val_0466 = default(UnityEngine.Object);
-            UnityEngine.Object val_0465 = default(UnityEngine.Object);
-            _ = (val_0466) == (val_0465);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0466, val_0465);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseDoor_op_Inequality()
         {
-            UnityEngine.Object val_0468 = default(UnityEngine.Object);
-            UnityEngine.Object val_0467 = default(UnityEngine.Object);
-            _ = (val_0468) != (val_0467);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0468, val_0467);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseDoor1_op_Implicit()
         {
-            UnityEngine.Object val_0455 = default(UnityEngine.Object);
-            _ = (bool)(val_0455);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0455);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseDoor1_op_Equality()
         {
-            UnityEngine.Object val_0457 = default(UnityEngine.Object);
-            UnityEngine.Object val_0456 = default(UnityEngine.Object);
-            _ = (val_0457) == (val_0456);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0457, val_0456);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseDoor1_op_Inequality()
         {
-            UnityEngine.Object val_0459 = default(UnityEngine.Object);
-            UnityEngine.Object val_0458 = default(UnityEngine.Object);
-            _ = (val_0459) != (val_0458);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0459, val_0458);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseStallDoor_op_Implicit()
         {
-            UnityEngine.Object val_0446 = default(UnityEngine.Object);
-            _ = (bool)(val_0446);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0446);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseStallDoor_op_Equality()
         {
-            UnityEngine.Object val_0448 = default(UnityEngine.Object);
-            UnityEngine.Object val_0447 = default(UnityEngine.Object);
-            _ = (val_0448) == (val_0447);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0448, val_0447);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseStallDoor_op_Inequality()
         {
-            UnityEngine.Object val_0450 = default(UnityEngine.Object);
-            UnityEngine.Object val_0449 = default(UnityEngine.Object);
-            _ = (val_0450) != (val_0449);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0450, val_0449);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_Drawer_Pull_X_op_Implicit()
         {
-            UnityEngine.Object val_0437 = default(UnityEngine.Object);
-            _ = (bool)(val_0437);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0437);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_Drawer_Pull_X_op_Equality()
         {
-            UnityEngine.Object val_0439 = default(UnityEngine.Object);
-            UnityEngine.Object val_0438 = default(UnityEngine.Object);
-            _ = (val_0439) == (val_0438);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0439, val_0438);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_Drawer_Pull_X_op_Inequality()
         {
-            UnityEngine.Object val_0441 = default(UnityEngine.Object);
-            UnityEngine.Object val_0440 = default(UnityEngine.Object);
-            _ = (val_0441) != (val_0440);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0441, val_0440);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_Drawer_Pull_Z_op_Implicit()
         {
-            UnityEngine.Object val_0428 = default(UnityEngine.Object);
-            _ = (bool)(val_0428);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0428);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_Drawer_Pull_Z_op_Equality()
         {
-            UnityEngine.Object val_0430 = default(UnityEngine.Object);
-            UnityEngine.Object val_0429 = default(UnityEngine.Object);
-            _ = (val_0430) == (val_0429);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0430, val_0429);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_Drawer_Pull_Z_op_Inequality()
         {
-            UnityEngine.Object val_0432 = default(UnityEngine.Object);
-            UnityEngine.Object val_0431 = default(UnityEngine.Object);
-            _ = (val_0432) != (val_0431);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0432, val_0431);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         /// <summary>
@@ -415,59 +415,59 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_MouseLook_op_Implicit()
         {
-            UnityEngine.Object val_0419 = default(UnityEngine.Object);
-            _ = (bool)(val_0419);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0419);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_MouseLook_op_Equality()
         {
-            UnityEngine.Object val_0421 = default(UnityEngine.Object);
-            UnityEngine.Object val_0420 = default(UnityEngine.Object);
-            _ = (val_0421) == (val_0420);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0421, val_0420);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_MouseLook_op_Inequality()
         {
-            UnityEngine.Object val_0423 = default(UnityEngine.Object);
-            UnityEngine.Object val_0422 = default(UnityEngine.Object);
-            _ = (val_0423) != (val_0422);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0423, val_0422);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_PlayerMovement_op_Implicit()
         {
-            UnityEngine.Object val_0410 = default(UnityEngine.Object);
-            _ = (bool)(val_0410);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0410);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_PlayerMovement_op_Equality()
         {
-            UnityEngine.Object val_0412 = default(UnityEngine.Object);
-            UnityEngine.Object val_0411 = default(UnityEngine.Object);
-            _ = (val_0412) == (val_0411);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0412, val_0411);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_PlayerMovement_op_Inequality()
         {
-            UnityEngine.Object val_0414 = default(UnityEngine.Object);
-            UnityEngine.Object val_0413 = default(UnityEngine.Object);
-            _ = (val_0414) != (val_0413);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0414, val_0413);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         /// <summary>
@@ -477,88 +477,88 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_SceneSwitchGen_op_Implicit()
         {
-            UnityEngine.Object val_0401 = default(UnityEngine.Object);
-            _ = (bool)(val_0401);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0401);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_SceneSwitchGen_op_Equality()
         {
-            UnityEngine.Object val_0403 = default(UnityEngine.Object);
-            UnityEngine.Object val_0402 = default(UnityEngine.Object);
-            _ = (val_0403) == (val_0402);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0403, val_0402);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_SceneSwitchGen_op_Inequality()
         {
-            UnityEngine.Object val_0405 = default(UnityEngine.Object);
-            UnityEngine.Object val_0404 = default(UnityEngine.Object);
-            _ = (val_0405) != (val_0404);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0405, val_0404);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseWindow_op_Implicit()
         {
-            UnityEngine.Object val_0392 = default(UnityEngine.Object);
-            _ = (bool)(val_0392);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0392);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseWindow_op_Equality()
         {
-            UnityEngine.Object val_0394 = default(UnityEngine.Object);
-            UnityEngine.Object val_0393 = default(UnityEngine.Object);
-            _ = (val_0394) == (val_0393);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0394, val_0393);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseWindow_op_Inequality()
         {
-            UnityEngine.Object val_0396 = default(UnityEngine.Object);
-            UnityEngine.Object val_0395 = default(UnityEngine.Object);
-            _ = (val_0396) != (val_0395);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0396, val_0395);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseWindow1_op_Implicit()
         {
-            UnityEngine.Object val_0383 = default(UnityEngine.Object);
-            _ = (bool)(val_0383);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0383);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseWindow1_op_Equality()
         {
-            UnityEngine.Object val_0385 = default(UnityEngine.Object);
-            UnityEngine.Object val_0384 = default(UnityEngine.Object);
-            _ = (val_0385) == (val_0384);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0385, val_0384);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void SojaExiles_opencloseWindow1_op_Inequality()
         {
-            UnityEngine.Object val_0387 = default(UnityEngine.Object);
-            UnityEngine.Object val_0386 = default(UnityEngine.Object);
-            _ = (val_0387) != (val_0386);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0387, val_0386);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         /// <summary>
@@ -568,30 +568,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityChan_AutoBlink_op_Implicit()
         {
-            UnityEngine.Object val_0374 = default(UnityEngine.Object);
-            _ = (bool)(val_0374);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0374);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityChan_AutoBlink_op_Equality()
         {
-            UnityEngine.Object val_0376 = default(UnityEngine.Object);
-            UnityEngine.Object val_0375 = default(UnityEngine.Object);
-            _ = (val_0376) == (val_0375);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0376, val_0375);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityChan_AutoBlink_op_Inequality()
         {
-            UnityEngine.Object val_0378 = default(UnityEngine.Object);
-            UnityEngine.Object val_0377 = default(UnityEngine.Object);
-            _ = (val_0378) != (val_0377);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0378, val_0377);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         /// <summary>
@@ -601,30 +601,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityChan_CameraController_op_Implicit()
         {
-            UnityEngine.Object val_0212 = default(UnityEngine.Object);
-            _ = (bool)(val_0212);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0212);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityChan_CameraController_op_Equality()
         {
-            UnityEngine.Object val_0214 = default(UnityEngine.Object);
-            UnityEngine.Object val_0213 = default(UnityEngine.Object);
-            _ = (val_0214) == (val_0213);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0214, val_0213);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityChan_CameraController_op_Inequality()
         {
-            UnityEngine.Object val_0216 = default(UnityEngine.Object);
-            UnityEngine.Object val_0215 = default(UnityEngine.Object);
-            _ = (val_0216) != (val_0215);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0216, val_0215);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         /// <summary>
@@ -634,20 +634,20 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityChan_FaceUpdate_op_Implicit()
         {
-            UnityEngine.Object val_0202 = default(UnityEngine.Object);
-            _ = (bool)(val_0202);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            _ = (bool)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0202);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityChan_FaceUpdate_op_Equality()
         {
-            UnityEngine.Object val_0204 = default(UnityEngine.Object);
-            UnityEngine.Object val_0203 = default(UnityEngine.Object);
-            _ = (val_0204) == (val_0203);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            _ = arg0 == arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(default(object), val_0204, val_0203);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
     }
