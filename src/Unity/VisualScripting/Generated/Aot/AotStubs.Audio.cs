@@ -24,14 +24,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Both type arguments are UnityEngine.Object, not LookAtConstraint, because the
 			// truth-test operator is declared on UnityEngine.Object and inherited. Keeping the
 			// generic invoker shape over the base type is what the rest of these stubs rely on.
-			var invoker_000003 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			// The argument is cast to UnityEngine.Object so it matches the invoker's parameter
-			// type. Passing the derived type would call a different generic shape than the one
-			// declared above.
-			invoker_000003.Invoke(null, (UnityEngine.Object)unityEngineAnimationsLookAtConstraintRef);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAnimationsLookAtConstraintRef);
 			// This overload takes no operator argument, so it is a second call shape on the same
 			// invoker instance, and it is kept alongside the one above.
-			invoker_000003.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -48,12 +45,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool flag = unityEngineAnimationsLookAtConstraintRef == unityEngineAnimationsLookAtConstraintRef2;
 			// The invoker takes two UnityEngine.Object parameters and returns bool, which matches
 			// the signature of the binary equality operator.
-			var invoker_000004 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			// Both arguments are cast to the base type so that the invoker's generic shape matches
-			// the one the visual scripting runtime uses.
-			invoker_000004.Invoke(null, (UnityEngine.Object)unityEngineAnimationsLookAtConstraintRef, (UnityEngine.Object)unityEngineAnimationsLookAtConstraintRef2);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAnimationsLookAtConstraintRef, unityEngineAnimationsLookAtConstraintRef2);
 			// This is the no-argument call shape, kept on the same invoker as the call above it.
-			invoker_000004.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -70,9 +65,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool flag = unityEngineAnimationsLookAtConstraintRef != unityEngineAnimationsLookAtConstraintRef2;
 			// The invoker has the same two-parameter bool shape as in the equality stub, because
 			// inequality has the same signature.
-			var invoker_000003 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000003.Invoke(null, (UnityEngine.Object)unityEngineAnimationsLookAtConstraintRef, (UnityEngine.Object)unityEngineAnimationsLookAtConstraintRef2);
-			invoker_000003.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAnimationsLookAtConstraintRef, unityEngineAnimationsLookAtConstraintRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -86,9 +81,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Casting a null ParentConstraint to bool is enough to emit the operator call, and no
 			// instance is needed.
 			bool flag = (bool)unityEngineAnimationsParentConstraintRef;
-			var invoker_000000 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_000000.Invoke(null, (UnityEngine.Object)unityEngineAnimationsParentConstraintRef);
-			invoker_000000.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAnimationsParentConstraintRef);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -101,9 +96,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Animations.ParentConstraint unityEngineAnimationsParentConstraintRef2 = null;
 			// This equality binds to the UnityEngine.Object operator through inheritance.
 			bool flag = unityEngineAnimationsParentConstraintRef == unityEngineAnimationsParentConstraintRef2;
-			var invoker_000001 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000001.Invoke(null, (UnityEngine.Object)unityEngineAnimationsParentConstraintRef, (UnityEngine.Object)unityEngineAnimationsParentConstraintRef2);
-			invoker_000001.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAnimationsParentConstraintRef, unityEngineAnimationsParentConstraintRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -115,9 +110,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Animations.ParentConstraint unityEngineAnimationsParentConstraintRef = null;
 			UnityEngine.Animations.ParentConstraint unityEngineAnimationsParentConstraintRef2 = null;
 			bool flag = unityEngineAnimationsParentConstraintRef != unityEngineAnimationsParentConstraintRef2;
-			var invoker_000001 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000001.Invoke(null, (UnityEngine.Object)unityEngineAnimationsParentConstraintRef, (UnityEngine.Object)unityEngineAnimationsParentConstraintRef2);
-			invoker_000001.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAnimationsParentConstraintRef, unityEngineAnimationsParentConstraintRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -130,9 +125,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AssetBundle unityEngineAssetBundleRef = null;
 			// The null AssetBundle cast to bool references the inherited truth-test operator.
 			bool flag = (bool)unityEngineAssetBundleRef;
-			var invoker_000002 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_000002.Invoke(null, (UnityEngine.Object)unityEngineAssetBundleRef);
-			invoker_000002.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAssetBundleRef);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -144,9 +139,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AssetBundle unityEngineAssetBundleRef = null;
 			UnityEngine.AssetBundle unityEngineAssetBundleRef2 = null;
 			bool flag = unityEngineAssetBundleRef == unityEngineAssetBundleRef2;
-			var invoker_000005 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000005.Invoke(null, (UnityEngine.Object)unityEngineAssetBundleRef, (UnityEngine.Object)unityEngineAssetBundleRef2);
-			invoker_000005.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAssetBundleRef, unityEngineAssetBundleRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -158,9 +153,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AssetBundle unityEngineAssetBundleRef = null;
 			UnityEngine.AssetBundle unityEngineAssetBundleRef2 = null;
 			bool flag = unityEngineAssetBundleRef != unityEngineAssetBundleRef2;
-			var invoker_000003 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000003.Invoke(null, (UnityEngine.Object)unityEngineAssetBundleRef, (UnityEngine.Object)unityEngineAssetBundleRef2);
-			invoker_000003.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAssetBundleRef, unityEngineAssetBundleRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -171,9 +166,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.AssetBundleManifest unityEngineAssetBundleManifestRef = null;
 			bool flag = (bool)unityEngineAssetBundleManifestRef;
-			var invoker_000000 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_000000.Invoke(null, (UnityEngine.Object)unityEngineAssetBundleManifestRef);
-			invoker_000000.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAssetBundleManifestRef);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -185,9 +180,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AssetBundleManifest unityEngineAssetBundleManifestRef = null;
 			UnityEngine.AssetBundleManifest unityEngineAssetBundleManifestRef2 = null;
 			bool flag = unityEngineAssetBundleManifestRef == unityEngineAssetBundleManifestRef2;
-			var invoker_000001 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000001.Invoke(null, (UnityEngine.Object)unityEngineAssetBundleManifestRef, (UnityEngine.Object)unityEngineAssetBundleManifestRef2);
-			invoker_000001.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAssetBundleManifestRef, unityEngineAssetBundleManifestRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -199,9 +194,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AssetBundleManifest unityEngineAssetBundleManifestRef = null;
 			UnityEngine.AssetBundleManifest unityEngineAssetBundleManifestRef2 = null;
 			bool flag = unityEngineAssetBundleManifestRef != unityEngineAssetBundleManifestRef2;
-			var invoker_000004 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000004.Invoke(null, (UnityEngine.Object)unityEngineAssetBundleManifestRef, (UnityEngine.Object)unityEngineAssetBundleManifestRef2);
-			invoker_000004.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAssetBundleManifestRef, unityEngineAssetBundleManifestRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -213,9 +208,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.AudioSource unityEngineAudioSourceRef = null;
 			bool flag = (bool)unityEngineAudioSourceRef;
-			var invoker_000005 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_000005.Invoke(null, (UnityEngine.Object)unityEngineAudioSourceRef);
-			invoker_000005.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioSourceRef);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -227,9 +222,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioSource unityEngineAudioSourceRef = null;
 			UnityEngine.AudioSource unityEngineAudioSourceRef2 = null;
 			bool flag = unityEngineAudioSourceRef == unityEngineAudioSourceRef2;
-			var invoker_000004 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000004.Invoke(null, (UnityEngine.Object)unityEngineAudioSourceRef, (UnityEngine.Object)unityEngineAudioSourceRef2);
-			invoker_000004.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioSourceRef, unityEngineAudioSourceRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -241,9 +236,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioSource unityEngineAudioSourceRef = null;
 			UnityEngine.AudioSource unityEngineAudioSourceRef2 = null;
 			bool flag = unityEngineAudioSourceRef != unityEngineAudioSourceRef2;
-			var invoker_000004 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000004.Invoke(null, (UnityEngine.Object)unityEngineAudioSourceRef, (UnityEngine.Object)unityEngineAudioSourceRef2);
-			invoker_000004.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioSourceRef, unityEngineAudioSourceRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -254,9 +249,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.AudioLowPassFilter unityEngineAudioLowPassFilterRef = null;
 			bool flag = (bool)unityEngineAudioLowPassFilterRef;
-			var invoker_000001 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_000001.Invoke(null, (UnityEngine.Object)unityEngineAudioLowPassFilterRef);
-			invoker_000001.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioLowPassFilterRef);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -268,9 +263,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioLowPassFilter unityEngineAudioLowPassFilterRef = null;
 			UnityEngine.AudioLowPassFilter unityEngineAudioLowPassFilterRef2 = null;
 			bool flag = unityEngineAudioLowPassFilterRef == unityEngineAudioLowPassFilterRef2;
-			var invoker_000000 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000000.Invoke(null, (UnityEngine.Object)unityEngineAudioLowPassFilterRef, (UnityEngine.Object)unityEngineAudioLowPassFilterRef2);
-			invoker_000000.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioLowPassFilterRef, unityEngineAudioLowPassFilterRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -282,9 +277,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioLowPassFilter unityEngineAudioLowPassFilterRef = null;
 			UnityEngine.AudioLowPassFilter unityEngineAudioLowPassFilterRef2 = null;
 			bool flag = unityEngineAudioLowPassFilterRef != unityEngineAudioLowPassFilterRef2;
-			var invoker_000004 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000004.Invoke(null, (UnityEngine.Object)unityEngineAudioLowPassFilterRef, (UnityEngine.Object)unityEngineAudioLowPassFilterRef2);
-			invoker_000004.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioLowPassFilterRef, unityEngineAudioLowPassFilterRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -295,9 +290,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.AudioHighPassFilter unityEngineAudioHighPassFilterRef = null;
 			bool flag = (bool)unityEngineAudioHighPassFilterRef;
-			var invoker_000003 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_000003.Invoke(null, (UnityEngine.Object)unityEngineAudioHighPassFilterRef);
-			invoker_000003.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioHighPassFilterRef);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -309,9 +304,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioHighPassFilter unityEngineAudioHighPassFilterRef = null;
 			UnityEngine.AudioHighPassFilter unityEngineAudioHighPassFilterRef2 = null;
 			bool flag = unityEngineAudioHighPassFilterRef == unityEngineAudioHighPassFilterRef2;
-			var invoker_000002 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000002.Invoke(null, (UnityEngine.Object)unityEngineAudioHighPassFilterRef, (UnityEngine.Object)unityEngineAudioHighPassFilterRef2);
-			invoker_000002.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioHighPassFilterRef, unityEngineAudioHighPassFilterRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -323,9 +318,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioHighPassFilter unityEngineAudioHighPassFilterRef = null;
 			UnityEngine.AudioHighPassFilter unityEngineAudioHighPassFilterRef2 = null;
 			bool flag = unityEngineAudioHighPassFilterRef != unityEngineAudioHighPassFilterRef2;
-			var invoker_000001 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000001.Invoke(null, (UnityEngine.Object)unityEngineAudioHighPassFilterRef, (UnityEngine.Object)unityEngineAudioHighPassFilterRef2);
-			invoker_000001.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioHighPassFilterRef, unityEngineAudioHighPassFilterRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -336,9 +331,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.AudioReverbFilter unityEngineAudioReverbFilterRef = null;
 			bool flag = (bool)unityEngineAudioReverbFilterRef;
-			var invoker_000003 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_000003.Invoke(null, (UnityEngine.Object)unityEngineAudioReverbFilterRef);
-			invoker_000003.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioReverbFilterRef);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -350,9 +345,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioReverbFilter unityEngineAudioReverbFilterRef = null;
 			UnityEngine.AudioReverbFilter unityEngineAudioReverbFilterRef2 = null;
 			bool flag = unityEngineAudioReverbFilterRef == unityEngineAudioReverbFilterRef2;
-			var invoker_000003 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000003.Invoke(null, (UnityEngine.Object)unityEngineAudioReverbFilterRef, (UnityEngine.Object)unityEngineAudioReverbFilterRef2);
-			invoker_000003.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioReverbFilterRef, unityEngineAudioReverbFilterRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -364,9 +359,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioReverbFilter unityEngineAudioReverbFilterRef = null;
 			UnityEngine.AudioReverbFilter unityEngineAudioReverbFilterRef2 = null;
 			bool flag = unityEngineAudioReverbFilterRef != unityEngineAudioReverbFilterRef2;
-			var invoker_000003 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000003.Invoke(null, (UnityEngine.Object)unityEngineAudioReverbFilterRef, (UnityEngine.Object)unityEngineAudioReverbFilterRef2);
-			invoker_000003.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioReverbFilterRef, unityEngineAudioReverbFilterRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -378,9 +373,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.AudioClip unityEngineAudioClipRef = null;
 			bool flag = (bool)unityEngineAudioClipRef;
-			var invoker_000002 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_000002.Invoke(null, (UnityEngine.Object)unityEngineAudioClipRef);
-			invoker_000002.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioClipRef);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -392,9 +387,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioClip unityEngineAudioClipRef = null;
 			UnityEngine.AudioClip unityEngineAudioClipRef2 = null;
 			bool flag = unityEngineAudioClipRef == unityEngineAudioClipRef2;
-			var invoker_000004 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000004.Invoke(null, (UnityEngine.Object)unityEngineAudioClipRef, (UnityEngine.Object)unityEngineAudioClipRef2);
-			invoker_000004.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioClipRef, unityEngineAudioClipRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -406,9 +401,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioClip unityEngineAudioClipRef = null;
 			UnityEngine.AudioClip unityEngineAudioClipRef2 = null;
 			bool flag = unityEngineAudioClipRef != unityEngineAudioClipRef2;
-			var invoker_000004 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000004.Invoke(null, (UnityEngine.Object)unityEngineAudioClipRef, (UnityEngine.Object)unityEngineAudioClipRef2);
-			invoker_000004.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioClipRef, unityEngineAudioClipRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -420,9 +415,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.AudioBehaviour unityEngineAudioBehaviourRef = null;
 			bool flag = (bool)unityEngineAudioBehaviourRef;
-			var invoker_000005 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_000005.Invoke(null, (UnityEngine.Object)unityEngineAudioBehaviourRef);
-			invoker_000005.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioBehaviourRef);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -434,9 +429,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioBehaviour unityEngineAudioBehaviourRef = null;
 			UnityEngine.AudioBehaviour unityEngineAudioBehaviourRef2 = null;
 			bool flag = unityEngineAudioBehaviourRef == unityEngineAudioBehaviourRef2;
-			var invoker_000005 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000005.Invoke(null, (UnityEngine.Object)unityEngineAudioBehaviourRef, (UnityEngine.Object)unityEngineAudioBehaviourRef2);
-			invoker_000005.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioBehaviourRef, unityEngineAudioBehaviourRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -448,9 +443,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioBehaviour unityEngineAudioBehaviourRef = null;
 			UnityEngine.AudioBehaviour unityEngineAudioBehaviourRef2 = null;
 			bool flag = unityEngineAudioBehaviourRef != unityEngineAudioBehaviourRef2;
-			var invoker_000001 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000001.Invoke(null, (UnityEngine.Object)unityEngineAudioBehaviourRef, (UnityEngine.Object)unityEngineAudioBehaviourRef2);
-			invoker_000001.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioBehaviourRef, unityEngineAudioBehaviourRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -461,9 +456,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.AudioListener unityEngineAudioListenerRef = null;
 			bool flag = (bool)unityEngineAudioListenerRef;
-			var invoker_000000 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_000000.Invoke(null, (UnityEngine.Object)unityEngineAudioListenerRef);
-			invoker_000000.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioListenerRef);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -475,9 +470,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioListener unityEngineAudioListenerRef = null;
 			UnityEngine.AudioListener unityEngineAudioListenerRef2 = null;
 			bool flag = unityEngineAudioListenerRef == unityEngineAudioListenerRef2;
-			var invoker_000005 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000005.Invoke(null, (UnityEngine.Object)unityEngineAudioListenerRef, (UnityEngine.Object)unityEngineAudioListenerRef2);
-			invoker_000005.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioListenerRef, unityEngineAudioListenerRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -489,9 +484,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioListener unityEngineAudioListenerRef = null;
 			UnityEngine.AudioListener unityEngineAudioListenerRef2 = null;
 			bool flag = unityEngineAudioListenerRef != unityEngineAudioListenerRef2;
-			var invoker_000001 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000001.Invoke(null, (UnityEngine.Object)unityEngineAudioListenerRef, (UnityEngine.Object)unityEngineAudioListenerRef2);
-			invoker_000001.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioListenerRef, unityEngineAudioListenerRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -502,9 +497,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.AudioReverbZone unityEngineAudioReverbZoneRef = null;
 			bool flag = (bool)unityEngineAudioReverbZoneRef;
-			var invoker_000004 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_000004.Invoke(null, (UnityEngine.Object)unityEngineAudioReverbZoneRef);
-			invoker_000004.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioReverbZoneRef);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -516,9 +511,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioReverbZone unityEngineAudioReverbZoneRef = null;
 			UnityEngine.AudioReverbZone unityEngineAudioReverbZoneRef2 = null;
 			bool flag = unityEngineAudioReverbZoneRef == unityEngineAudioReverbZoneRef2;
-			var invoker_000001 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000001.Invoke(null, (UnityEngine.Object)unityEngineAudioReverbZoneRef, (UnityEngine.Object)unityEngineAudioReverbZoneRef2);
-			invoker_000001.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioReverbZoneRef, unityEngineAudioReverbZoneRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -530,9 +525,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioReverbZone unityEngineAudioReverbZoneRef = null;
 			UnityEngine.AudioReverbZone unityEngineAudioReverbZoneRef2 = null;
 			bool flag = unityEngineAudioReverbZoneRef != unityEngineAudioReverbZoneRef2;
-			var invoker_000000 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000000.Invoke(null, (UnityEngine.Object)unityEngineAudioReverbZoneRef, (UnityEngine.Object)unityEngineAudioReverbZoneRef2);
-			invoker_000000.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioReverbZoneRef, unityEngineAudioReverbZoneRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -543,9 +538,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.AudioDistortionFilter unityEngineAudioDistortionFilterRef = null;
 			bool flag = (bool)unityEngineAudioDistortionFilterRef;
-			var invoker_000001 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_000001.Invoke(null, (UnityEngine.Object)unityEngineAudioDistortionFilterRef);
-			invoker_000001.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioDistortionFilterRef);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -557,9 +552,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioDistortionFilter unityEngineAudioDistortionFilterRef = null;
 			UnityEngine.AudioDistortionFilter unityEngineAudioDistortionFilterRef2 = null;
 			bool flag = unityEngineAudioDistortionFilterRef == unityEngineAudioDistortionFilterRef2;
-			var invoker_000002 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000002.Invoke(null, (UnityEngine.Object)unityEngineAudioDistortionFilterRef, (UnityEngine.Object)unityEngineAudioDistortionFilterRef2);
-			invoker_000002.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioDistortionFilterRef, unityEngineAudioDistortionFilterRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -571,9 +566,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioDistortionFilter unityEngineAudioDistortionFilterRef = null;
 			UnityEngine.AudioDistortionFilter unityEngineAudioDistortionFilterRef2 = null;
 			bool flag = unityEngineAudioDistortionFilterRef != unityEngineAudioDistortionFilterRef2;
-			var invoker_000003 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000003.Invoke(null, (UnityEngine.Object)unityEngineAudioDistortionFilterRef, (UnityEngine.Object)unityEngineAudioDistortionFilterRef2);
-			invoker_000003.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioDistortionFilterRef, unityEngineAudioDistortionFilterRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -584,9 +579,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.AudioEchoFilter unityEngineAudioEchoFilterRef = null;
 			bool flag = (bool)unityEngineAudioEchoFilterRef;
-			var invoker_000004 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_000004.Invoke(null, (UnityEngine.Object)unityEngineAudioEchoFilterRef);
-			invoker_000004.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioEchoFilterRef);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -598,9 +593,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioEchoFilter unityEngineAudioEchoFilterRef = null;
 			UnityEngine.AudioEchoFilter unityEngineAudioEchoFilterRef2 = null;
 			bool flag = unityEngineAudioEchoFilterRef == unityEngineAudioEchoFilterRef2;
-			var invoker_000005 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000005.Invoke(null, (UnityEngine.Object)unityEngineAudioEchoFilterRef, (UnityEngine.Object)unityEngineAudioEchoFilterRef2);
-			invoker_000005.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioEchoFilterRef, unityEngineAudioEchoFilterRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -612,9 +607,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioEchoFilter unityEngineAudioEchoFilterRef = null;
 			UnityEngine.AudioEchoFilter unityEngineAudioEchoFilterRef2 = null;
 			bool flag = unityEngineAudioEchoFilterRef != unityEngineAudioEchoFilterRef2;
-			var invoker_000003 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000003.Invoke(null, (UnityEngine.Object)unityEngineAudioEchoFilterRef, (UnityEngine.Object)unityEngineAudioEchoFilterRef2);
-			invoker_000003.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioEchoFilterRef, unityEngineAudioEchoFilterRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -625,9 +620,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.AudioChorusFilter unityEngineAudioChorusFilterRef = null;
 			bool flag = (bool)unityEngineAudioChorusFilterRef;
-			var invoker_000005 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_000005.Invoke(null, (UnityEngine.Object)unityEngineAudioChorusFilterRef);
-			invoker_000005.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioChorusFilterRef);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -639,9 +634,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioChorusFilter unityEngineAudioChorusFilterRef = null;
 			UnityEngine.AudioChorusFilter unityEngineAudioChorusFilterRef2 = null;
 			bool flag = unityEngineAudioChorusFilterRef == unityEngineAudioChorusFilterRef2;
-			var invoker_000000 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000000.Invoke(null, (UnityEngine.Object)unityEngineAudioChorusFilterRef, (UnityEngine.Object)unityEngineAudioChorusFilterRef2);
-			invoker_000000.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioChorusFilterRef, unityEngineAudioChorusFilterRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -653,9 +648,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AudioChorusFilter unityEngineAudioChorusFilterRef = null;
 			UnityEngine.AudioChorusFilter unityEngineAudioChorusFilterRef2 = null;
 			bool flag = unityEngineAudioChorusFilterRef != unityEngineAudioChorusFilterRef2;
-			var invoker_000002 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000002.Invoke(null, (UnityEngine.Object)unityEngineAudioChorusFilterRef, (UnityEngine.Object)unityEngineAudioChorusFilterRef2);
-			invoker_000002.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioChorusFilterRef, unityEngineAudioChorusFilterRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -667,9 +662,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.WebCamTexture unityEngineWebCamTextureRef = null;
 			bool flag = (bool)unityEngineWebCamTextureRef;
-			var invoker_000000 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_000000.Invoke(null, (UnityEngine.Object)unityEngineWebCamTextureRef);
-			invoker_000000.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineWebCamTextureRef);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -681,9 +676,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.WebCamTexture unityEngineWebCamTextureRef = null;
 			UnityEngine.WebCamTexture unityEngineWebCamTextureRef2 = null;
 			bool flag = unityEngineWebCamTextureRef == unityEngineWebCamTextureRef2;
-			var invoker_000003 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000003.Invoke(null, (UnityEngine.Object)unityEngineWebCamTextureRef, (UnityEngine.Object)unityEngineWebCamTextureRef2);
-			invoker_000003.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineWebCamTextureRef, unityEngineWebCamTextureRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -695,9 +690,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.WebCamTexture unityEngineWebCamTextureRef = null;
 			UnityEngine.WebCamTexture unityEngineWebCamTextureRef2 = null;
 			bool flag = unityEngineWebCamTextureRef != unityEngineWebCamTextureRef2;
-			var invoker_000002 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000002.Invoke(null, (UnityEngine.Object)unityEngineWebCamTextureRef, (UnityEngine.Object)unityEngineWebCamTextureRef2);
-			invoker_000002.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineWebCamTextureRef, unityEngineWebCamTextureRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -709,9 +704,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Audio.AudioMixer unityEngineAudioAudioMixerRef = null;
 			bool flag = (bool)unityEngineAudioAudioMixerRef;
-			var invoker_000003 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_000003.Invoke(null, (UnityEngine.Object)unityEngineAudioAudioMixerRef);
-			invoker_000003.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioAudioMixerRef);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -723,9 +718,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Audio.AudioMixer unityEngineAudioAudioMixerRef = null;
 			UnityEngine.Audio.AudioMixer unityEngineAudioAudioMixerRef2 = null;
 			bool flag = unityEngineAudioAudioMixerRef == unityEngineAudioAudioMixerRef2;
-			var invoker_000003 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000003.Invoke(null, (UnityEngine.Object)unityEngineAudioAudioMixerRef, (UnityEngine.Object)unityEngineAudioAudioMixerRef2);
-			invoker_000003.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioAudioMixerRef, unityEngineAudioAudioMixerRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -737,9 +732,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Audio.AudioMixer unityEngineAudioAudioMixerRef = null;
 			UnityEngine.Audio.AudioMixer unityEngineAudioAudioMixerRef2 = null;
 			bool flag = unityEngineAudioAudioMixerRef != unityEngineAudioAudioMixerRef2;
-			var invoker_000004 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000004.Invoke(null, (UnityEngine.Object)unityEngineAudioAudioMixerRef, (UnityEngine.Object)unityEngineAudioAudioMixerRef2);
-			invoker_000004.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioAudioMixerRef, unityEngineAudioAudioMixerRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -750,9 +745,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Audio.AudioMixerGroup unityEngineAudioAudioMixerGroupRef = null;
 			bool flag = (bool)unityEngineAudioAudioMixerGroupRef;
-			var invoker_000001 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_000001.Invoke(null, (UnityEngine.Object)unityEngineAudioAudioMixerGroupRef);
-			invoker_000001.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioAudioMixerGroupRef);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -764,9 +759,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Audio.AudioMixerGroup unityEngineAudioAudioMixerGroupRef = null;
 			UnityEngine.Audio.AudioMixerGroup unityEngineAudioAudioMixerGroupRef2 = null;
 			bool flag = unityEngineAudioAudioMixerGroupRef == unityEngineAudioAudioMixerGroupRef2;
-			var invoker_000002 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000002.Invoke(null, (UnityEngine.Object)unityEngineAudioAudioMixerGroupRef, (UnityEngine.Object)unityEngineAudioAudioMixerGroupRef2);
-			invoker_000002.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioAudioMixerGroupRef, unityEngineAudioAudioMixerGroupRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -778,9 +773,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Audio.AudioMixerGroup unityEngineAudioAudioMixerGroupRef = null;
 			UnityEngine.Audio.AudioMixerGroup unityEngineAudioAudioMixerGroupRef2 = null;
 			bool flag = unityEngineAudioAudioMixerGroupRef != unityEngineAudioAudioMixerGroupRef2;
-			var invoker_000004 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000004.Invoke(null, (UnityEngine.Object)unityEngineAudioAudioMixerGroupRef, (UnityEngine.Object)unityEngineAudioAudioMixerGroupRef2);
-			invoker_000004.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioAudioMixerGroupRef, unityEngineAudioAudioMixerGroupRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -791,9 +786,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Audio.AudioMixerSnapshot unityEngineAudioAudioMixerSnapshotRef = null;
 			bool flag = (bool)unityEngineAudioAudioMixerSnapshotRef;
-			var invoker_000004 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker_000004.Invoke(null, (UnityEngine.Object)unityEngineAudioAudioMixerSnapshotRef);
-			invoker_000004.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioAudioMixerSnapshotRef);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -805,9 +800,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Audio.AudioMixerSnapshot unityEngineAudioAudioMixerSnapshotRef = null;
 			UnityEngine.Audio.AudioMixerSnapshot unityEngineAudioAudioMixerSnapshotRef2 = null;
 			bool flag = unityEngineAudioAudioMixerSnapshotRef == unityEngineAudioAudioMixerSnapshotRef2;
-			var invoker_000004 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000004.Invoke(null, (UnityEngine.Object)unityEngineAudioAudioMixerSnapshotRef, (UnityEngine.Object)unityEngineAudioAudioMixerSnapshotRef2);
-			invoker_000004.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioAudioMixerSnapshotRef, unityEngineAudioAudioMixerSnapshotRef2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -819,9 +814,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Audio.AudioMixerSnapshot unityEngineAudioAudioMixerSnapshotRef = null;
 			UnityEngine.Audio.AudioMixerSnapshot unityEngineAudioAudioMixerSnapshotRef2 = null;
 			bool flag = unityEngineAudioAudioMixerSnapshotRef != unityEngineAudioAudioMixerSnapshotRef2;
-			var invoker_000001 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker_000001.Invoke(null, (UnityEngine.Object)unityEngineAudioAudioMixerSnapshotRef, (UnityEngine.Object)unityEngineAudioAudioMixerSnapshotRef2);
-			invoker_000001.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineAudioAudioMixerSnapshotRef, unityEngineAudioAudioMixerSnapshotRef2);
+			invoker.Invoke(null);
 		}
 	}
 }
