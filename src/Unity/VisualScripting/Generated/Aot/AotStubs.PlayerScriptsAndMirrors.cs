@@ -21,14 +21,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a1 = null;
 			// UnityEngine.Object overrides != so that a destroyed object compares equal to null.
 			// The result is discarded because the line exists only to reference that operator.
-			var o2 = a0 != a1;
+			_ = a0 != a1;
 			// Naming StaticFunctionInvoker with these exact type arguments makes the AOT compiler
 			// emit this generic instantiation. Without a JIT it cannot be built at runtime.
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Both calls are kept so that each Invoke overload is compiled for this instantiation.
 			// Dropping either one can leave that call path without code in an AOT build.
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -43,13 +43,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The cast calls UnityEngine.Object's implicit bool operator. It is false for null and
 			// for a destroyed object, so this is the check a visual script uses to test whether an
 			// object still exists.
-			var o3 = (bool)a0;
+			_ = (bool)a0;
 			// This invoker takes one UnityEngine.Object and returns bool, matching the truth-test
 			// operator. Unlike the two-argument invoker above, it is a separate generic
 			// instantiation and needs its own reference.
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -61,10 +61,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a1 = null;
 			// == follows the same rule as != above: a destroyed object equals null. Two destroyed
 			// objects also compare equal to each other through null.
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -72,20 +72,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void StartPlay_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -93,10 +93,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -104,20 +104,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void OffGui_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -125,10 +125,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -136,20 +136,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void Panel_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -157,10 +157,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -168,20 +168,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void FollowPlayer_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -189,10 +189,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -200,20 +200,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void SoundWalk_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -221,10 +221,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -232,20 +232,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void PlayerName_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -253,10 +253,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -264,20 +264,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void robad_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -285,10 +285,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -296,20 +296,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void HeadRobert_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -317,10 +317,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -328,20 +328,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void roboti_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -349,10 +349,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -360,20 +360,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void DragAndDrop_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -381,10 +381,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -392,20 +392,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void GetSwith_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -413,10 +413,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -424,20 +424,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void walking_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -445,10 +445,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -456,20 +456,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void Fantasy_BaseMirrorBlock_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -477,10 +477,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -488,20 +488,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void Fantasy_BaseMirrorCamera_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -509,10 +509,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -520,20 +520,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void Fantasy_AbstractMirrorMap_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -541,10 +541,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -552,20 +552,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void Fantasy_BaseMirrorMap_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -573,10 +573,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -584,20 +584,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void Fantasy_MainCameraAction_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -605,10 +605,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -616,20 +616,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void LowPolyWater_LowPolyWater_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -637,10 +637,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 == a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 == a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -648,20 +648,20 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a0 = null;
 			UnityEngine.Object a1 = null;
-			var o2 = a0 != a1;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0, a1);
-			f3.Invoke(null);
+			_ = a0 != a1;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0, a1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void SojaExiles_ClosetopencloseDoor_op_Implicit()
 		{
 			UnityEngine.Object a0 = null;
-			var o3 = (bool)a0;
-			var f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f3.Invoke(null, a0);
-			f3.Invoke(null);
+			_ = (bool)a0;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a0);
+			invoker.Invoke(null);
 		}
 	}
 }

@@ -19,18 +19,18 @@ public partial class AotStubs
 		// engine operator would never be referenced.
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		// The result is assigned because a bare comparison is not a valid C# statement.
-		bool result = (a == c);
+		// The result goes to a discard because a bare comparison is not a valid C# statement.
+		_ = a == c;
 		// The type arguments mirror the operator's signature: two UnityEngine.Object operands,
 		// then a bool result. Because bool is a value type, the ahead-of-time compiler has to
 		// generate this exact instantiation. The shared reference-type code does not cover it.
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		// This call references the Invoke overload that takes the operands. The first position
 		// gets null because the operator is static and has no instance.
-		object result2 = g.Invoke(null, a, c);
+		invoker.Invoke(null, a, c);
 		// This call references the Invoke overload without operands, so it is compiled for this
 		// instantiation too. Removing either call can leave that overload without generated code.
-		object result3 = g.Invoke(null);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -45,10 +45,10 @@ public partial class AotStubs
 		// != on two UnityEngine.Object-typed operands binds to the engine's overload. With
 		// object-typed operands it would become a reference comparison and the engine overload
 		// would not be kept.
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -64,16 +64,16 @@ public partial class AotStubs
 		// The cast syntax still calls the user-defined implicit conversion declared on
 		// UnityEngine.Object. The operand must keep that static type for the conversion to be
 		// referenced.
-		bool result = (bool)a;
+		_ = (bool)a;
 		// One operand and a bool result give StaticFunctionInvoker<UnityEngine.Object, bool>. That
 		// is a different instantiation from the two-operand one, so it needs its own reference.
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		// The single operand goes after the null in the first position, matching the one-parameter
 		// signature.
-		object result2 = e.Invoke(null, a);
+		invoker.Invoke(null, a);
 		// This references the Invoke overload without operands for the one-operand instantiation
 		// as well.
-		object result3 = e.Invoke(null);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -85,10 +85,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -99,10 +99,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -113,10 +113,10 @@ public partial class AotStubs
 	public static void UnityEngine_Tree_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = e.Invoke(null, a);
-		object result3 = e.Invoke(null);
+		_ = (bool)a;
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -124,10 +124,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -135,10 +135,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -149,10 +149,10 @@ public partial class AotStubs
 	public static void UnityEngine_TerrainData_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = e.Invoke(null, a);
-		object result3 = e.Invoke(null);
+		_ = (bool)a;
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -160,10 +160,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -171,20 +171,20 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_TerrainLayer_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = e.Invoke(null, a);
-		object result3 = e.Invoke(null);
+		_ = (bool)a;
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -192,10 +192,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -203,10 +203,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -217,10 +217,10 @@ public partial class AotStubs
 	public static void UnityEngine_TerrainCollider_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = e.Invoke(null, a);
-		object result3 = e.Invoke(null);
+		_ = (bool)a;
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -228,10 +228,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -239,10 +239,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -253,10 +253,10 @@ public partial class AotStubs
 	public static void UnityEngine_TextMesh_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = e.Invoke(null, a);
-		object result3 = e.Invoke(null);
+		_ = (bool)a;
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -264,10 +264,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -275,10 +275,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -290,10 +290,10 @@ public partial class AotStubs
 	public static void UnityEngine_Font_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = e.Invoke(null, a);
-		object result3 = e.Invoke(null);
+		_ = (bool)a;
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -301,10 +301,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -312,10 +312,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -326,10 +326,10 @@ public partial class AotStubs
 	public static void UnityEngine_GridBrushBase_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = e.Invoke(null, a);
-		object result3 = e.Invoke(null);
+		_ = (bool)a;
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -337,10 +337,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -348,10 +348,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -362,10 +362,10 @@ public partial class AotStubs
 	public static void UnityEngine_Tilemaps_Tile_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = e.Invoke(null, a);
-		object result3 = e.Invoke(null);
+		_ = (bool)a;
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -373,10 +373,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -384,20 +384,20 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_Tilemaps_TileBase_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = e.Invoke(null, a);
-		object result3 = e.Invoke(null);
+		_ = (bool)a;
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -405,10 +405,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -416,10 +416,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -430,10 +430,10 @@ public partial class AotStubs
 	public static void UnityEngine_Tilemaps_Tilemap_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = e.Invoke(null, a);
-		object result3 = e.Invoke(null);
+		_ = (bool)a;
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -441,10 +441,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -452,20 +452,20 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_Tilemaps_TilemapRenderer_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = e.Invoke(null, a);
-		object result3 = e.Invoke(null);
+		_ = (bool)a;
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -473,10 +473,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -484,20 +484,20 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = e.Invoke(null, a);
-		object result3 = e.Invoke(null);
+		_ = (bool)a;
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -505,10 +505,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -516,10 +516,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -530,10 +530,10 @@ public partial class AotStubs
 	public static void UnityEngine_CanvasGroup_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = e.Invoke(null, a);
-		object result3 = e.Invoke(null);
+		_ = (bool)a;
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -541,10 +541,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -552,20 +552,20 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_CanvasRenderer_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = e.Invoke(null, a);
-		object result3 = e.Invoke(null);
+		_ = (bool)a;
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -573,10 +573,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -584,20 +584,20 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_Canvas_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = e.Invoke(null, a);
-		object result3 = e.Invoke(null);
+		_ = (bool)a;
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -605,10 +605,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -616,10 +616,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -630,10 +630,10 @@ public partial class AotStubs
 	public static void UnityEngine_UIElements_VectorImage_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = e.Invoke(null, a);
-		object result3 = e.Invoke(null);
+		_ = (bool)a;
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -641,10 +641,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -652,20 +652,20 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
 	public static void UnityEngine_UIElements_PanelSettings_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = e.Invoke(null, a);
-		object result3 = e.Invoke(null);
+		_ = (bool)a;
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -673,10 +673,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	[Preserve]
@@ -684,10 +684,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a != c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a != c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -698,10 +698,10 @@ public partial class AotStubs
 	public static void UnityEngine_UIElements_UIDocument_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
-		StaticFunctionInvoker<UnityEngine.Object, bool> e = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = e.Invoke(null, a);
-		object result3 = e.Invoke(null);
+		_ = (bool)a;
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a);
+		invoker.Invoke(null);
 	}
 
 	/// <summary>
@@ -714,10 +714,10 @@ public partial class AotStubs
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object c = default(UnityEngine.Object);
-		bool result = (a == c);
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-		object result2 = g.Invoke(null, a, c);
-		object result3 = g.Invoke(null);
+		_ = a == c;
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+		invoker.Invoke(null, a, c);
+		invoker.Invoke(null);
 	}
 }
 }
