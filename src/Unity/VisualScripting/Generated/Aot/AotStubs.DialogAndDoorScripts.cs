@@ -25,16 +25,16 @@ namespace Unity.VisualScripting.Generated.Aot
             // With both operands null, as here, it returns true. Unity's operator also reports a
             // destroyed object as equal to null, and a graph gets that behaviour through this
             // path.
-            var c = a == b;
+            _ = a == b;
             // Building the invoker with these exact type arguments makes the ahead-of-time build
             // compile StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>, a
             // closed generic type that cannot be created at runtime on a platform without JIT. The
             // MethodInfo is default because only the closed type matters here, not a target
             // method. The two Invoke calls that follow reference both the argument-passing call
             // and the target-only call, so each is compiled for this instantiation.
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -48,10 +48,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default;
             // A destroyed object compared with null through != gives false, because this operator
             // is the negation of Unity's ==.
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -67,13 +67,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // The cast reaches UnityEngine.Object's implicit bool conversion, the existence check
             // a graph uses as a truth test. For the null a here it yields false, and it also
             // yields false for an object that has been destroyed.
-            var d = (bool)a;
+            _ = (bool)a;
             // The conversion takes one parameter, so it needs its own instantiation,
             // StaticFunctionInvoker<UnityEngine.Object, bool>, separate from the two-operand
             // comparison invoker.
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -84,10 +84,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -98,10 +98,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -111,10 +111,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void newDialog_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -125,10 +125,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -139,10 +139,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -152,10 +152,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void otherDialog_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -166,10 +166,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -180,10 +180,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -193,10 +193,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void rob1_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -207,10 +207,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -221,10 +221,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -234,10 +234,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void rob2_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -248,10 +248,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -262,10 +262,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -275,10 +275,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void robotdialog_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -289,10 +289,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -303,10 +303,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -316,10 +316,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void vika_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -330,10 +330,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -344,10 +344,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -357,10 +357,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void audioconsole_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -371,10 +371,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -385,10 +385,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -398,10 +398,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void CloseDoor_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -412,10 +412,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -426,10 +426,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -439,10 +439,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void beh_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -453,10 +453,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -467,10 +467,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -480,10 +480,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void beh1_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -494,10 +494,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -508,10 +508,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -521,10 +521,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void mama_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -535,10 +535,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -549,10 +549,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -562,10 +562,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void SwitchCam_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -576,10 +576,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -590,10 +590,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -603,10 +603,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DialogWith_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -617,10 +617,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -631,10 +631,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -644,10 +644,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Door_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -658,10 +658,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -672,10 +672,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -685,10 +685,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void doors_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -699,10 +699,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -713,10 +713,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -726,10 +726,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void doors1_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -740,10 +740,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -754,10 +754,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -767,10 +767,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void FloorButton_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -781,10 +781,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -795,10 +795,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -808,10 +808,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void flowerrob_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -822,10 +822,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -836,10 +836,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a != b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -849,10 +849,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void res1console_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var d = (bool)a;
-            var g = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)g).Invoke(default, a);
-            ((InvokerBase)g).Invoke(default);
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -863,10 +863,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            var c = a == b;
-            var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            ((InvokerBase)f).Invoke(default, a, b);
-            ((InvokerBase)f).Invoke(default);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
     }
 }
