@@ -27,13 +27,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // The type arguments follow the operator signature: the two operand types, then the
             // return type. If an operator's operand types change, this line needs the same change,
             // or the closed generic type a graph asks for will have no compiled code.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The target is null because a static operator has no instance. The two operands match
             // the operator's arity.
-            fn4.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null, thisObject, otherObject);
             // The target-only overload is called too, so that both Invoke overloads are compiled
             // for this closed type. Dropping either call can leave that path without native code.
-            fn4.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -49,9 +49,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = thisObject != otherObject;
             // Same type arguments as the equality stub, since both operators take two
             // UnityEngine.Object operands and return bool.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -72,11 +72,11 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)thisObject;
             // Only two type arguments here, one operand and the bool result, where the comparison
             // stubs use three.
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // As in the comparison stubs, both Invoke overloads are referenced: once with the
             // single operand and once with the target alone.
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -90,9 +90,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -105,9 +105,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -123,9 +123,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object thisObject = null;
 
             _ = (bool)thisObject;
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -138,9 +138,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -154,9 +154,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -172,9 +172,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object thisObject = null;
 
             _ = (bool)thisObject;
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -187,9 +187,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -199,9 +199,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -217,9 +217,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object thisObject = null;
 
             _ = (bool)thisObject;
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -233,9 +233,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -248,9 +248,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -266,9 +266,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object thisObject = null;
 
             _ = (bool)thisObject;
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -278,9 +278,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -290,9 +290,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -307,9 +307,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object thisObject = null;
 
             _ = (bool)thisObject;
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -319,9 +319,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -331,9 +331,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -348,9 +348,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object thisObject = null;
 
             _ = (bool)thisObject;
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -360,9 +360,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -372,9 +372,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -389,9 +389,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object thisObject = null;
 
             _ = (bool)thisObject;
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -401,9 +401,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -413,9 +413,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -430,9 +430,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object thisObject = null;
 
             _ = (bool)thisObject;
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -445,9 +445,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -457,9 +457,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -474,9 +474,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object thisObject = null;
 
             _ = (bool)thisObject;
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -486,9 +486,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -498,9 +498,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -515,9 +515,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object thisObject = null;
 
             _ = (bool)thisObject;
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -527,9 +527,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -539,9 +539,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -557,9 +557,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object thisObject = null;
 
             _ = (bool)thisObject;
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -569,9 +569,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -581,9 +581,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -598,9 +598,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object thisObject = null;
 
             _ = (bool)thisObject;
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -610,9 +610,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -622,9 +622,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -639,9 +639,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object thisObject = null;
 
             _ = (bool)thisObject;
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -651,9 +651,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -663,9 +663,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -680,9 +680,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object thisObject = null;
 
             _ = (bool)thisObject;
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -692,9 +692,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -704,9 +704,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -721,9 +721,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object thisObject = null;
 
             _ = (bool)thisObject;
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -733,9 +733,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -745,9 +745,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -762,9 +762,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object thisObject = null;
 
             _ = (bool)thisObject;
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -774,9 +774,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -786,9 +786,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -803,9 +803,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object thisObject = null;
 
             _ = (bool)thisObject;
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -815,9 +815,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -827,9 +827,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -844,9 +844,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object thisObject = null;
 
             _ = (bool)thisObject;
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -856,9 +856,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject == otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn4.Invoke(null, thisObject, otherObject);
-            fn4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -868,9 +868,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object otherObject = null;
 
             _ = thisObject != otherObject;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn3.Invoke(null, thisObject, otherObject);
-            fn3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, thisObject, otherObject);
+            invoker.Invoke(null);
         }
 
         #endregion
@@ -890,10 +890,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // object.
             _ = (bool)thisObject;
             // Operand-then-result type arguments, matching the other implicit-cast stubs.
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // Both Invoke overloads are referenced for this closed type, as in every other stub.
-            fn2.Invoke(null, thisObject);
-            fn2.Invoke(null);
+            invoker.Invoke(null, thisObject);
+            invoker.Invoke(null);
         }
         #endregion
     }
